@@ -1,0 +1,586 @@
+namespace dratalin.统计管理
+{
+    public partial class 查看入库单据 : System.Windows.Forms.Form
+    {
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txtNote = new System.Windows.Forms.TextBox();
+            this.grpFilter = new System.Windows.Forms.GroupBox();
+            this.btnSelectSupplier = new System.Windows.Forms.Button();
+            this.dtpDate = new System.Windows.Forms.DateTimePicker();
+            this.lblWarehouse = new System.Windows.Forms.Label();
+            this.lblRemark = new System.Windows.Forms.Label();
+            this.lblSupplier = new System.Windows.Forms.Label();
+            this.lblCustomer = new System.Windows.Forms.Label();
+            this.lblEnd = new System.Windows.Forms.Label();
+            this.cboAdd = new System.Windows.Forms.ComboBox();
+            this.lblAdd = new System.Windows.Forms.Label();
+            this.cboFrom = new System.Windows.Forms.ComboBox();
+            this.lblFrom = new System.Windows.Forms.Label();
+            this.cboCustomer = new System.Windows.Forms.ComboBox();
+            this.cboEnd = new System.Windows.Forms.ComboBox();
+            this.lblOrder = new System.Windows.Forms.Label();
+            this.txtWarehouse = new System.Windows.Forms.TextBox();
+            this.txtRemark = new System.Windows.Forms.TextBox();
+            this.txtSupplier = new System.Windows.Forms.TextBox();
+            this.btnTool9 = new System.Windows.Forms.Button();
+            this.btnTool5 = new System.Windows.Forms.Button();
+            this.btnQuery2 = new System.Windows.Forms.Button();
+            this.btnQuery = new System.Windows.Forms.Button();
+            this.btnPrint = new System.Windows.Forms.Button();
+            this.btnTool4 = new System.Windows.Forms.Button();
+            this.btnFind2 = new System.Windows.Forms.Button();
+            this.btnTool1 = new System.Windows.Forms.Button();
+            this.btnFind = new System.Windows.Forms.Button();
+            this.btnDeleteRow = new System.Windows.Forms.Button();
+            this.btnSmartEntry = new System.Windows.Forms.Button();
+            this.lvItems = new System.Windows.Forms.ListView();
+            this.colOrderNo = new System.Windows.Forms.ColumnHeader();
+            this.colName = new System.Windows.Forms.ColumnHeader();
+            this.colSpec = new System.Windows.Forms.ColumnHeader();
+            this.colQuantity = new System.Windows.Forms.ColumnHeader();
+            this.colPrice = new System.Windows.Forms.ColumnHeader();
+            this.colExtra = new System.Windows.Forms.ColumnHeader();
+            this.colAmount = new System.Windows.Forms.ColumnHeader();
+            this.colLast = new System.Windows.Forms.ColumnHeader();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.lblStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.lblQuantity = new System.Windows.Forms.Label();
+            this.lblOrderNo = new System.Windows.Forms.Label();
+            this.txtQuantity = new System.Windows.Forms.TextBox();
+            this.txtOrderNo = new System.Windows.Forms.TextBox();
+            this.grpFilter.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // txtNote
+            // 
+            this.txtNote.BackColor = System.Drawing.SystemColors.Window;
+            this.txtNote.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtNote.Location = new System.Drawing.Point(521, 8);
+            this.txtNote.Multiline = true;
+            this.txtNote.Name = "txtNote";
+            this.txtNote.Size = new System.Drawing.Size(100, 15);
+            this.txtNote.TabIndex = 28;
+            this.txtNote.TabStop = false;
+            this.txtNote.DoubleClick += new System.EventHandler(this.txtNote_DoubleClick);
+            // 
+            // grpFilter
+            // 
+            this.grpFilter.Controls.Add(this.btnSelectSupplier);
+            this.grpFilter.Controls.Add(this.dtpDate);
+            this.grpFilter.Controls.Add(this.lblWarehouse);
+            this.grpFilter.Controls.Add(this.lblRemark);
+            this.grpFilter.Controls.Add(this.lblSupplier);
+            this.grpFilter.Controls.Add(this.lblCustomer);
+            this.grpFilter.Controls.Add(this.lblEnd);
+            this.grpFilter.Controls.Add(this.cboAdd);
+            this.grpFilter.Controls.Add(this.lblAdd);
+            this.grpFilter.Controls.Add(this.cboFrom);
+            this.grpFilter.Controls.Add(this.lblFrom);
+            this.grpFilter.Controls.Add(this.cboCustomer);
+            this.grpFilter.Controls.Add(this.cboEnd);
+            this.grpFilter.Controls.Add(this.lblOrder);
+            this.grpFilter.Controls.Add(this.txtWarehouse);
+            this.grpFilter.Controls.Add(this.txtRemark);
+            this.grpFilter.Controls.Add(this.txtSupplier);
+            this.grpFilter.Location = new System.Drawing.Point(8, 37);
+            this.grpFilter.Name = "grpFilter";
+            this.grpFilter.Size = new System.Drawing.Size(592, 92);
+            this.grpFilter.TabIndex = 27;
+            this.grpFilter.TabStop = false;
+            // 
+            // btnSelectSupplier
+            // 
+            this.btnSelectSupplier.Location = new System.Drawing.Point(366, 39);
+            this.btnSelectSupplier.Name = "btnSelectSupplier";
+            this.btnSelectSupplier.Size = new System.Drawing.Size(22, 22);
+            this.btnSelectSupplier.TabIndex = 6;
+            this.btnSelectSupplier.Text = "";
+            this.btnSelectSupplier.UseVisualStyleBackColor = true;
+            this.btnSelectSupplier.Click += new System.EventHandler(this.btnSelectSupplier_Click);
+            // 
+            // dtpDate
+            // 
+            this.dtpDate.Location = new System.Drawing.Point(55, 15);
+            this.dtpDate.Name = "dtpDate";
+            this.dtpDate.Size = new System.Drawing.Size(109, 21);
+            this.dtpDate.TabIndex = 5;
+            this.dtpDate.ValueChanged += new System.EventHandler(this.dtpDate_ValueChanged);
+            // 
+            // lblWarehouse
+            // 
+            this.lblWarehouse.AutoSize = true;
+            this.lblWarehouse.Location = new System.Drawing.Point(173, 68);
+            this.lblWarehouse.Name = "lblWarehouse";
+            this.lblWarehouse.Size = new System.Drawing.Size(53, 12);
+            this.lblWarehouse.TabIndex = 2;
+            this.lblWarehouse.Text = "      仓库";
+            // 
+            // lblRemark
+            // 
+            this.lblRemark.AutoSize = true;
+            this.lblRemark.Location = new System.Drawing.Point(13, 68);
+            this.lblRemark.Name = "lblRemark";
+            this.lblRemark.Size = new System.Drawing.Size(41, 12);
+            this.lblRemark.TabIndex = 2;
+            this.lblRemark.Text = "   备注";
+            // 
+            // lblSupplier
+            // 
+            this.lblSupplier.AutoSize = true;
+            this.lblSupplier.Location = new System.Drawing.Point(173, 44);
+            this.lblSupplier.Name = "lblSupplier";
+            this.lblSupplier.Size = new System.Drawing.Size(53, 12);
+            this.lblSupplier.TabIndex = 2;
+            this.lblSupplier.Text = "      供应商";
+            // 
+            // lblCustomer
+            // 
+            this.lblCustomer.AutoSize = true;
+            this.lblCustomer.Location = new System.Drawing.Point(391, 19);
+            this.lblCustomer.Name = "lblCustomer";
+            this.lblCustomer.Size = new System.Drawing.Size(53, 12);
+            this.lblCustomer.TabIndex = 2;
+            this.lblCustomer.Text = "结算客户";
+            // 
+            // lblEnd
+            // 
+            this.lblEnd.AutoSize = true;
+            this.lblEnd.Location = new System.Drawing.Point(173, 19);
+            this.lblEnd.Name = "lblEnd";
+            this.lblEnd.Size = new System.Drawing.Size(53, 12);
+            this.lblEnd.TabIndex = 2;
+            this.lblEnd.Text = "      结束";
+            // 
+            // cboAdd
+            // 
+            this.cboAdd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboAdd.FormattingEnabled = true;
+            this.cboAdd.Location = new System.Drawing.Point(447, 40);
+            this.cboAdd.Name = "cboAdd";
+            this.cboAdd.Size = new System.Drawing.Size(121, 20);
+            this.cboAdd.TabIndex = 0;
+            this.cboAdd.SelectedIndexChanged += new System.EventHandler(this.cboAdd_SelectedIndexChanged);
+            // 
+            // lblAdd
+            // 
+            this.lblAdd.AutoSize = true;
+            this.lblAdd.Location = new System.Drawing.Point(391, 44);
+            this.lblAdd.Name = "lblAdd";
+            this.lblAdd.Size = new System.Drawing.Size(53, 12);
+            this.lblAdd.TabIndex = 1;
+            this.lblAdd.Text = "      添加";
+            // 
+            // cboFrom
+            // 
+            this.cboFrom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboFrom.FormattingEnabled = true;
+            this.cboFrom.Location = new System.Drawing.Point(55, 40);
+            this.cboFrom.Name = "cboFrom";
+            this.cboFrom.Size = new System.Drawing.Size(109, 20);
+            this.cboFrom.TabIndex = 0;
+            this.cboFrom.SelectedIndexChanged += new System.EventHandler(this.cboFrom_SelectedIndexChanged);
+            // 
+            // lblFrom
+            // 
+            this.lblFrom.AutoSize = true;
+            this.lblFrom.Location = new System.Drawing.Point(13, 44);
+            this.lblFrom.Name = "lblFrom";
+            this.lblFrom.Size = new System.Drawing.Size(41, 12);
+            this.lblFrom.TabIndex = 1;
+            this.lblFrom.Text = "       从";
+            // 
+            // cboCustomer
+            // 
+            this.cboCustomer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboCustomer.FormattingEnabled = true;
+            this.cboCustomer.Location = new System.Drawing.Point(447, 15);
+            this.cboCustomer.Name = "cboCustomer";
+            this.cboCustomer.Size = new System.Drawing.Size(121, 20);
+            this.cboCustomer.TabIndex = 0;
+            this.cboCustomer.SelectedIndexChanged += new System.EventHandler(this.cboCustomer_SelectedIndexChanged);
+            // 
+            // cboEnd
+            // 
+            this.cboEnd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboEnd.FormattingEnabled = true;
+            this.cboEnd.Location = new System.Drawing.Point(228, 15);
+            this.cboEnd.Name = "cboEnd";
+            this.cboEnd.Size = new System.Drawing.Size(136, 20);
+            this.cboEnd.TabIndex = 0;
+            this.cboEnd.SelectedIndexChanged += new System.EventHandler(this.cboEnd_SelectedIndexChanged);
+            // 
+            // lblOrder
+            // 
+            this.lblOrder.AutoSize = true;
+            this.lblOrder.Location = new System.Drawing.Point(13, 19);
+            this.lblOrder.Name = "lblOrder";
+            this.lblOrder.Size = new System.Drawing.Size(41, 12);
+            this.lblOrder.TabIndex = 1;
+            this.lblOrder.Text = "入库单";
+            // 
+            // txtWarehouse
+            // 
+            this.txtWarehouse.Location = new System.Drawing.Point(228, 64);
+            this.txtWarehouse.Name = "txtWarehouse";
+            this.txtWarehouse.Size = new System.Drawing.Size(340, 21);
+            this.txtWarehouse.TabIndex = 3;
+            this.txtWarehouse.TextChanged += new System.EventHandler(this.txtWarehouse_TextChanged);
+            // 
+            // txtRemark
+            // 
+            this.txtRemark.Location = new System.Drawing.Point(55, 64);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(109, 21);
+            this.txtRemark.TabIndex = 3;
+            this.txtRemark.TextChanged += new System.EventHandler(this.txtRemark_TextChanged);
+            // 
+            // txtSupplier
+            // 
+            this.txtSupplier.BackColor = System.Drawing.Color.White;
+            this.txtSupplier.Location = new System.Drawing.Point(228, 40);
+            this.txtSupplier.Name = "txtSupplier";
+            this.txtSupplier.ReadOnly = true;
+            this.txtSupplier.Size = new System.Drawing.Size(136, 21);
+            this.txtSupplier.TabIndex = 3;
+            this.txtSupplier.TextChanged += new System.EventHandler(this.txtSupplier_TextChanged);
+            // 
+            // btnTool9
+            // 
+            this.btnTool9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnTool9.Location = new System.Drawing.Point(434, 8);
+            this.btnTool9.Name = "btnTool9";
+            this.btnTool9.Size = new System.Drawing.Size(39, 23);
+            this.btnTool9.TabIndex = 23;
+            this.btnTool9.Text = "";
+            this.btnTool9.UseVisualStyleBackColor = true;
+            this.btnTool9.Click += new System.EventHandler(this.btnTool9_Click);
+            // 
+            // btnTool5
+            // 
+            this.btnTool5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnTool5.Location = new System.Drawing.Point(201, 8);
+            this.btnTool5.Name = "btnTool5";
+            this.btnTool5.Size = new System.Drawing.Size(39, 23);
+            this.btnTool5.TabIndex = 22;
+            this.btnTool5.Text = "";
+            this.btnTool5.UseVisualStyleBackColor = true;
+            this.btnTool5.Click += new System.EventHandler(this.btnTool5_Click);
+            // 
+            // btnQuery2
+            // 
+            this.btnQuery2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnQuery2.Location = new System.Drawing.Point(362, 8);
+            this.btnQuery2.Name = "btnQuery2";
+            this.btnQuery2.Size = new System.Drawing.Size(53, 23);
+            this.btnQuery2.TabIndex = 24;
+            this.btnQuery2.Text = "      查询";
+            this.btnQuery2.UseVisualStyleBackColor = true;
+            this.btnQuery2.Click += new System.EventHandler(this.btnQuery2_Click);
+            // 
+            // btnQuery
+            // 
+            this.btnQuery.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnQuery.Location = new System.Drawing.Point(303, 8);
+            this.btnQuery.Name = "btnQuery";
+            this.btnQuery.Size = new System.Drawing.Size(53, 23);
+            this.btnQuery.TabIndex = 26;
+            this.btnQuery.Text = "      查询";
+            this.btnQuery.UseVisualStyleBackColor = true;
+            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnPrint.Location = new System.Drawing.Point(258, 8);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(39, 23);
+            this.btnPrint.TabIndex = 25;
+            this.btnPrint.Text = "       打印";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // btnTool4
+            // 
+            this.btnTool4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnTool4.Location = new System.Drawing.Point(157, 8);
+            this.btnTool4.Name = "btnTool4";
+            this.btnTool4.Size = new System.Drawing.Size(39, 23);
+            this.btnTool4.TabIndex = 20;
+            this.btnTool4.Text = "";
+            this.btnTool4.UseVisualStyleBackColor = true;
+            this.btnTool4.Click += new System.EventHandler(this.btnTool4_Click);
+            // 
+            // btnFind2
+            // 
+            this.btnFind2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnFind2.Location = new System.Drawing.Point(98, 8);
+            this.btnFind2.Name = "btnFind2";
+            this.btnFind2.Size = new System.Drawing.Size(39, 23);
+            this.btnFind2.TabIndex = 21;
+            this.btnFind2.Text = "      查找";
+            this.btnFind2.UseVisualStyleBackColor = true;
+            this.btnFind2.Click += new System.EventHandler(this.btnFind2_Click);
+            // 
+            // btnTool1
+            // 
+            this.btnTool1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnTool1.Location = new System.Drawing.Point(8, 8);
+            this.btnTool1.Name = "btnTool1";
+            this.btnTool1.Size = new System.Drawing.Size(39, 23);
+            this.btnTool1.TabIndex = 19;
+            this.btnTool1.Text = "";
+            this.btnTool1.UseVisualStyleBackColor = true;
+            this.btnTool1.Click += new System.EventHandler(this.btnTool1_Click);
+            // 
+            // btnFind
+            // 
+            this.btnFind.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnFind.Location = new System.Drawing.Point(53, 8);
+            this.btnFind.Name = "btnFind";
+            this.btnFind.Size = new System.Drawing.Size(39, 23);
+            this.btnFind.TabIndex = 18;
+            this.btnFind.Text = "      查找";
+            this.btnFind.UseVisualStyleBackColor = true;
+            this.btnFind.Click += new System.EventHandler(this.btnFind_Click);
+            // 
+            // btnDeleteRow
+            // 
+            this.btnDeleteRow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnDeleteRow.Location = new System.Drawing.Point(511, 132);
+            this.btnDeleteRow.Name = "btnDeleteRow";
+            this.btnDeleteRow.Size = new System.Drawing.Size(89, 23);
+            this.btnDeleteRow.TabIndex = 15;
+            this.btnDeleteRow.Text = "       删除行";
+            this.btnDeleteRow.UseVisualStyleBackColor = true;
+            this.btnDeleteRow.Click += new System.EventHandler(this.btnDeleteRow_Click);
+            // 
+            // btnSmartEntry
+            // 
+            this.btnSmartEntry.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSmartEntry.Location = new System.Drawing.Point(398, 132);
+            this.btnSmartEntry.Name = "btnSmartEntry";
+            this.btnSmartEntry.Size = new System.Drawing.Size(89, 23);
+            this.btnSmartEntry.TabIndex = 16;
+            this.btnSmartEntry.Text = "      智能录入";
+            this.btnSmartEntry.UseVisualStyleBackColor = true;
+            this.btnSmartEntry.Click += new System.EventHandler(this.btnSmartEntry_Click);
+            // 
+            // lvItems
+            // 
+            this.lvItems.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.colOrderNo,
+            this.colName,
+            this.colSpec,
+            this.colQuantity,
+            this.colPrice,
+            this.colExtra,
+            this.colAmount,
+            this.colLast});
+            this.lvItems.FullRowSelect = true;
+            this.lvItems.GridLines = true;
+            this.lvItems.HideSelection = false;
+            this.lvItems.Location = new System.Drawing.Point(8, 161);
+            this.lvItems.Name = "lvItems";
+            this.lvItems.Size = new System.Drawing.Size(690, 270);
+            this.lvItems.TabIndex = 17;
+            this.lvItems.UseCompatibleStateImageBehavior = false;
+            this.lvItems.View = System.Windows.Forms.View.Details;
+            this.lvItems.VirtualListSize = 1000;
+            this.lvItems.VirtualMode = true;
+            this.lvItems.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lvItems_MouseClick);
+            this.lvItems.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler(this.lvItems_RetrieveVirtualItem);
+            // 
+            // colOrderNo
+            // 
+            this.colOrderNo.Text = "单据编号";
+            this.colOrderNo.Width = 45;
+            // 
+            // colName
+            // 
+            this.colName.Text = "商品名称";
+            this.colName.Width = 100;
+            // 
+            // colSpec
+            // 
+            this.colSpec.Text = "规格型号";
+            this.colSpec.Width = 80;
+            // 
+            // colQuantity
+            // 
+            this.colQuantity.Text = "数量";
+            this.colQuantity.Width = 80;
+            // 
+            // colPrice
+            // 
+            this.colPrice.Text = "单价";
+            this.colPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.colPrice.Width = 80;
+            // 
+            // colExtra
+            // 
+            this.colExtra.Text = "";
+            this.colExtra.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // colAmount
+            // 
+            this.colAmount.Text = "金额";
+            this.colAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.colAmount.Width = 100;
+            // 
+            // colLast
+            // 
+            this.colLast.Text = "";
+            this.colLast.Width = 140;
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lblStatus});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 432);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(707, 22);
+            this.statusStrip1.TabIndex = 29;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // lblStatus
+            // 
+            this.lblStatus.AutoSize = false;
+            this.lblStatus.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.All;
+            this.lblStatus.Name = "lblStatus";
+            this.lblStatus.Size = new System.Drawing.Size(692, 17);
+            this.lblStatus.Spring = true;
+            this.lblStatus.Text = "注：若左侧用户名为红色则该客户信息暂时不可用";
+            this.lblStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblQuantity
+            // 
+            this.lblQuantity.AutoSize = true;
+            this.lblQuantity.Location = new System.Drawing.Point(170, 139);
+            this.lblQuantity.Name = "lblQuantity";
+            this.lblQuantity.Size = new System.Drawing.Size(53, 12);
+            this.lblQuantity.TabIndex = 31;
+            this.lblQuantity.Text = "      数量";
+            // 
+            // lblOrderNo
+            // 
+            this.lblOrderNo.AutoSize = true;
+            this.lblOrderNo.Location = new System.Drawing.Point(10, 138);
+            this.lblOrderNo.Name = "lblOrderNo";
+            this.lblOrderNo.Size = new System.Drawing.Size(53, 12);
+            this.lblOrderNo.TabIndex = 30;
+            this.lblOrderNo.Text = "单据编号";
+            // 
+            // txtQuantity
+            // 
+            this.txtQuantity.Location = new System.Drawing.Point(224, 134);
+            this.txtQuantity.Name = "txtQuantity";
+            this.txtQuantity.Size = new System.Drawing.Size(96, 21);
+            this.txtQuantity.TabIndex = 33;
+            this.txtQuantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // txtOrderNo
+            // 
+            this.txtOrderNo.Location = new System.Drawing.Point(63, 134);
+            this.txtOrderNo.Name = "txtOrderNo";
+            this.txtOrderNo.Size = new System.Drawing.Size(95, 21);
+            this.txtOrderNo.TabIndex = 32;
+            this.txtOrderNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // 查看入库单据
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(707, 454);
+            this.Controls.Add(this.lblQuantity);
+            this.Controls.Add(this.lblOrderNo);
+            this.Controls.Add(this.txtQuantity);
+            this.Controls.Add(this.txtOrderNo);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.txtNote);
+            this.Controls.Add(this.grpFilter);
+            this.Controls.Add(this.btnTool9);
+            this.Controls.Add(this.btnTool5);
+            this.Controls.Add(this.btnQuery2);
+            this.Controls.Add(this.btnQuery);
+            this.Controls.Add(this.btnPrint);
+            this.Controls.Add(this.btnTool4);
+            this.Controls.Add(this.btnFind2);
+            this.Controls.Add(this.btnTool1);
+            this.Controls.Add(this.btnFind);
+            this.Controls.Add(this.btnDeleteRow);
+            this.Controls.Add(this.btnSmartEntry);
+            this.Controls.Add(this.lvItems);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "查看入库单据";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "查看入库单据";
+            this.Load += new System.EventHandler(this.查看入库单据_Load);
+            this.grpFilter.ResumeLayout(false);
+            this.grpFilter.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TextBox txtNote;
+        private System.Windows.Forms.GroupBox grpFilter;
+        private System.Windows.Forms.Button btnSelectSupplier;
+        private System.Windows.Forms.DateTimePicker dtpDate;
+        private System.Windows.Forms.Label lblWarehouse;
+        private System.Windows.Forms.Label lblRemark;
+        private System.Windows.Forms.Label lblSupplier;
+        private System.Windows.Forms.Label lblCustomer;
+        private System.Windows.Forms.Label lblEnd;
+        private System.Windows.Forms.ComboBox cboAdd;
+        private System.Windows.Forms.Label lblAdd;
+        private System.Windows.Forms.ComboBox cboFrom;
+        private System.Windows.Forms.Label lblFrom;
+        private System.Windows.Forms.ComboBox cboCustomer;
+        private System.Windows.Forms.ComboBox cboEnd;
+        private System.Windows.Forms.Label lblOrder;
+        private System.Windows.Forms.TextBox txtWarehouse;
+        private System.Windows.Forms.TextBox txtRemark;
+        private System.Windows.Forms.TextBox txtSupplier;
+        private System.Windows.Forms.Button btnTool9;
+        private System.Windows.Forms.Button btnTool5;
+        private System.Windows.Forms.Button btnQuery2;
+        private System.Windows.Forms.Button btnQuery;
+        private System.Windows.Forms.Button btnPrint;
+        private System.Windows.Forms.Button btnTool4;
+        private System.Windows.Forms.Button btnFind2;
+        private System.Windows.Forms.Button btnTool1;
+        private System.Windows.Forms.Button btnFind;
+        private System.Windows.Forms.Button btnDeleteRow;
+        private System.Windows.Forms.Button btnSmartEntry;
+        private System.Windows.Forms.ListView lvItems;
+        private System.Windows.Forms.ColumnHeader colOrderNo;
+        private System.Windows.Forms.ColumnHeader colName;
+        private System.Windows.Forms.ColumnHeader colSpec;
+        private System.Windows.Forms.ColumnHeader colQuantity;
+        private System.Windows.Forms.ColumnHeader colPrice;
+        private System.Windows.Forms.ColumnHeader colExtra;
+        private System.Windows.Forms.ColumnHeader colAmount;
+        private System.Windows.Forms.ColumnHeader colLast;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel lblStatus;
+        private System.Windows.Forms.Label lblQuantity;
+        private System.Windows.Forms.Label lblOrderNo;
+        private System.Windows.Forms.TextBox txtQuantity;
+        private System.Windows.Forms.TextBox txtOrderNo;
+    }
+}
