@@ -8,6 +8,16 @@ namespace dratalin.框架
 {
     public partial class MainFrame : Form
     {
+        public MainFrame()
+        {
+            InitializeComponent();
+        }
+
+        private void MainFrame_Load(object e, EventArgs g)
+        {
+            初始化查询();
+        }
+
         private void 采购登记修改ToolStripMenuItem_Click(object e, EventArgs g)
         {
             if (fktpVK45XJ.SelectedIndices.Count == 0) return;

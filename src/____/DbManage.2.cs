@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Data.Common;
 using System.Windows.Forms;
-using DataBase;
 using DlLib;
 using System.Collections; 
 
@@ -41,11 +40,11 @@ namespace dratalin.数据管理
                 // A 仓库ID of -1 means no warehouse filter is added.
                 if (仓库ID != -1)
                 {
-                    classId = classId + " and WarehouseID=" + 仓库ID + ")";
+                    classId = classId + " and WarehouseID=" + 仓库ID;
                 }
-                string strSql = "select sum(INSum) as 入货数量,sum(InValue) as 入货金额 from InMain where GoodsID=" + classId
+                string strSql = "select Date,ID,1,InValue/INSum,INSum from InMain where GoodsID=" + classId
                     + " union all "
-                    + "select sum(SaleNum) as 销货数量,sum(St) as 销货金额 from SaleMain where GoodsID = " + classId
+                    + "select Date,ID,2,St/SaleNum,SaleNum from SaleMain where GoodsID = " + classId
                     + ";";
                 OleDbCommand cmd = (OleDbCommand)xPBqtoyxHj.CreateCommand();
                 cmd.CommandText = strSql;
@@ -92,7 +91,7 @@ namespace dratalin.数据管理
                     cmd.CommandText = strSql;
                     sqlReader = (OleDbDataReader)cmd.ExecuteReader();
                     // Only the first row of the union is read into temp.
-                    if (sqlReader.Read())
+                    if (sqlReader.Read() && !(sqlReader[0] is DBNull))
                     {
                         object[] result = new object[2];
                         sqlReader.GetValues(result);
@@ -163,7 +162,7 @@ namespace dratalin.数据管理
 				cmd.Parameters.Clear();
 
 				//取报损单ID
-				cmd.CommandText="SELECT max(ID) FROM WhBillMian where Code=@Code";
+				cmd.CommandText="SELECT max(ID) FROM WhBillMain where Code=@Code";
 				cmd.Parameters.Add(new OleDbParameter("@Code",info.编号));
 				// The new ID is written back to info, so the caller sees it even if a later line
 				// insert rolls back.

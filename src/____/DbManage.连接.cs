@@ -1,0 +1,127 @@
+using System;
+using System.Collections;
+using System.Data.OleDb;
+using System.IO;
+using System.Windows.Forms;
+
+namespace dratalin.数据管理
+{
+    public partial class DbManage
+    {
+        #region 连接
+        /// <summary>
+        /// 程序共用的数据库管理对象。
+        /// </summary>
+        public static DbManage DBManage = new DbManage();
+
+        private OleDbConnection xPBqtoyxHj;
+
+        // 连接打开后为 true
+        private bool gaMqxZqbau;
+
+        /// <summary>
+        /// 数据文件在程序目录下的 Data.mdb。
+        /// </summary>
+        public DbManage()
+            : this("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.mdb"))
+        {
+        }
+
+        public DbManage(string 连接字符串)
+        {
+            xPBqtoyxHj = new OleDbConnection(连接字符串);
+        }
+
+        /// <summary>
+        /// 打开连接（只打开一次）；数据文件不存在时按程序目录下的 schema.sql 建库。
+        /// </summary>
+        public bool Open()
+        {
+            if (gaMqxZqbau)
+                return true;
+            try
+            {
+                bool 新建 = !File.Exists(xPBqtoyxHj.DataSource);
+                xPBqtoyxHj.Open();
+                if (新建)
+                {
+                    string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
+                    foreach (string sql in schema.Split(';'))
+                    {
+                        if (sql.Trim().Length == 0)
+                            continue;
+                        OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
+                        cmd.CommandText = sql;
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                gaMqxZqbau = true;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("打开数据库出错！\r\n" + e.ToString(), "提示录入信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return gaMqxZqbau;
+        }
+        #endregion
+
+        #region 通用查询
+        // 执行查询，每行经 转换 后加入 list
+        private bool 查询(string sql, ArrayList list, Converter<OleDbDataReader, object> 转换, params object[] 参数)
+        {
+            if (!gaMqxZqbau)
+                return false;
+            OleDbDataReader reader = null;
+            try
+            {
+                OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
+                cmd.CommandText = sql;
+                foreach (object p in 参数)
+                    cmd.Parameters.Add(new OleDbParameter("?", p));
+                reader = cmd.ExecuteReader();
+                while (reader.Read())
+                    list.Add(转换(reader));
+                return true;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("查询出错！\r\n" + e.ToString(), "提示录入信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (reader != null)
+                    reader.Close();
+            }
+            return false;
+        }
+
+        // 执行更新，有行受影响时为 true
+        private bool 执行(string sql, params object[] 参数)
+        {
+            if (!gaMqxZqbau)
+                return false;
+            try
+            {
+                OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
+                cmd.CommandText = sql;
+                foreach (object p in 参数)
+                    cmd.Parameters.Add(new OleDbParameter("?", p));
+                return cmd.ExecuteNonQuery() > 0;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("更新出错！\r\n" + e.ToString(), "提示录入信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 读取 ID、名称 两列的基础资料表。
+        /// </summary>
+        public bool Get基础资料<T>(string 表名, ArrayList list) where T : 结构_基础资料, new()
+        {
+            return 查询("Select [ID], [名称] From [" + 表名 + "] Order By [ID]", list, r => new T { ID = (int)r[0], 名称 = r[1].ToString() });
+        }
+        #endregion
+    }
+}
