@@ -7,6 +7,9 @@ namespace dratalin.框架
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.单据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.入库单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PB5pkPb08P = new System.Windows.Forms.ComboBox();
             this.mXDpR5FZXJ = new System.Windows.Forms.TextBox();
             this.btn查询 = new System.Windows.Forms.Button();
@@ -33,28 +36,41 @@ namespace dratalin.框架
             this.i6KjqNQCpW = new System.Windows.Forms.TextBox();
             this.lbl金额合计 = new System.Windows.Forms.Label();
             this.As7jyQQBpi = new System.Windows.Forms.TextBox();
+            this.menuStrip1.SuspendLayout();
             this.cms采购登记.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.单据ToolStripMenuItem });
+            this.menuStrip1.Name = "menuStrip1";
+            this.单据ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.入库单ToolStripMenuItem});
+            this.单据ToolStripMenuItem.Name = "单据ToolStripMenuItem";
+            this.单据ToolStripMenuItem.Text = "单据";
+            this.入库单ToolStripMenuItem.Name = "入库单ToolStripMenuItem";
+            this.入库单ToolStripMenuItem.Text = "入库单";
+            this.入库单ToolStripMenuItem.Click += new System.EventHandler(this.入库单ToolStripMenuItem_Click);
             // 
             // PB5pkPb08P
             // 
             this.PB5pkPb08P.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.PB5pkPb08P.Items.AddRange(new object[] { "全部", "品名", "产地", "日期" });
-            this.PB5pkPb08P.Location = new System.Drawing.Point(8, 8);
+            this.PB5pkPb08P.Location = new System.Drawing.Point(8, 32);
             this.PB5pkPb08P.Name = "PB5pkPb08P";
             this.PB5pkPb08P.Size = new System.Drawing.Size(80, 20);
             this.PB5pkPb08P.TabIndex = 0;
             // 
             // mXDpR5FZXJ
             // 
-            this.mXDpR5FZXJ.Location = new System.Drawing.Point(94, 8);
+            this.mXDpR5FZXJ.Location = new System.Drawing.Point(94, 32);
             this.mXDpR5FZXJ.Name = "mXDpR5FZXJ";
             this.mXDpR5FZXJ.Size = new System.Drawing.Size(160, 21);
             this.mXDpR5FZXJ.TabIndex = 1;
             // 
             // btn查询
             // 
-            this.btn查询.Location = new System.Drawing.Point(260, 7);
+            this.btn查询.Location = new System.Drawing.Point(260, 31);
             this.btn查询.Name = "btn查询";
             this.btn查询.Size = new System.Drawing.Size(60, 23);
             this.btn查询.TabIndex = 2;
@@ -64,7 +80,7 @@ namespace dratalin.框架
             // tu0wYkO8GJ
             // 
             this.tu0wYkO8GJ.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.tu0wYkO8GJ.Location = new System.Drawing.Point(8, 36);
+            this.tu0wYkO8GJ.Location = new System.Drawing.Point(8, 60);
             this.tu0wYkO8GJ.Name = "tu0wYkO8GJ";
             this.tu0wYkO8GJ.Size = new System.Drawing.Size(110, 21);
             this.tu0wYkO8GJ.TabIndex = 3;
@@ -72,7 +88,7 @@ namespace dratalin.框架
             // OtxwuWNmrP
             // 
             this.OtxwuWNmrP.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.OtxwuWNmrP.Location = new System.Drawing.Point(124, 36);
+            this.OtxwuWNmrP.Location = new System.Drawing.Point(124, 60);
             this.OtxwuWNmrP.Name = "OtxwuWNmrP";
             this.OtxwuWNmrP.Size = new System.Drawing.Size(110, 21);
             this.OtxwuWNmrP.TabIndex = 4;
@@ -80,7 +96,7 @@ namespace dratalin.框架
             // YEnwnn76JN
             // 
             this.YEnwnn76JN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.YEnwnn76JN.Location = new System.Drawing.Point(240, 36);
+            this.YEnwnn76JN.Location = new System.Drawing.Point(240, 60);
             this.YEnwnn76JN.Name = "YEnwnn76JN";
             this.YEnwnn76JN.Size = new System.Drawing.Size(110, 20);
             this.YEnwnn76JN.TabIndex = 5;
@@ -88,21 +104,21 @@ namespace dratalin.框架
             // mFZwRffG9n
             // 
             this.mFZwRffG9n.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.mFZwRffG9n.Location = new System.Drawing.Point(356, 36);
+            this.mFZwRffG9n.Location = new System.Drawing.Point(356, 60);
             this.mFZwRffG9n.Name = "mFZwRffG9n";
             this.mFZwRffG9n.Size = new System.Drawing.Size(110, 20);
             this.mFZwRffG9n.TabIndex = 6;
             // 
             // abDwV9V8Ts
             // 
-            this.abDwV9V8Ts.Location = new System.Drawing.Point(472, 36);
+            this.abDwV9V8Ts.Location = new System.Drawing.Point(472, 60);
             this.abDwV9V8Ts.Name = "abDwV9V8Ts";
             this.abDwV9V8Ts.Size = new System.Drawing.Size(100, 21);
             this.abDwV9V8Ts.TabIndex = 7;
             // 
             // KWYwmEoDIJ
             // 
-            this.KWYwmEoDIJ.Location = new System.Drawing.Point(578, 36);
+            this.KWYwmEoDIJ.Location = new System.Drawing.Point(578, 60);
             this.KWYwmEoDIJ.Name = "KWYwmEoDIJ";
             this.KWYwmEoDIJ.Size = new System.Drawing.Size(100, 21);
             this.KWYwmEoDIJ.TabIndex = 8;
@@ -116,7 +132,7 @@ namespace dratalin.框架
             this.fktpVK45XJ.FullRowSelect = true;
             this.fktpVK45XJ.GridLines = true;
             this.fktpVK45XJ.HideSelection = false;
-            this.fktpVK45XJ.Location = new System.Drawing.Point(8, 64);
+            this.fktpVK45XJ.Location = new System.Drawing.Point(8, 88);
             this.fktpVK45XJ.Name = "fktpVK45XJ";
             this.fktpVK45XJ.Size = new System.Drawing.Size(690, 340);
             this.fktpVK45XJ.TabIndex = 9;
@@ -160,9 +176,9 @@ namespace dratalin.框架
             // lbl数量合计 / i6KjqNQCpW
             // 
             this.lbl数量合计.AutoSize = true;
-            this.lbl数量合计.Location = new System.Drawing.Point(8, 414);
+            this.lbl数量合计.Location = new System.Drawing.Point(8, 438);
             this.lbl数量合计.Text = "数量合计";
-            this.i6KjqNQCpW.Location = new System.Drawing.Point(70, 410);
+            this.i6KjqNQCpW.Location = new System.Drawing.Point(70, 434);
             this.i6KjqNQCpW.Name = "i6KjqNQCpW";
             this.i6KjqNQCpW.ReadOnly = true;
             this.i6KjqNQCpW.Size = new System.Drawing.Size(100, 21);
@@ -171,9 +187,9 @@ namespace dratalin.框架
             // lbl金额合计 / As7jyQQBpi
             // 
             this.lbl金额合计.AutoSize = true;
-            this.lbl金额合计.Location = new System.Drawing.Point(190, 414);
+            this.lbl金额合计.Location = new System.Drawing.Point(190, 438);
             this.lbl金额合计.Text = "金额合计";
-            this.As7jyQQBpi.Location = new System.Drawing.Point(252, 410);
+            this.As7jyQQBpi.Location = new System.Drawing.Point(252, 434);
             this.As7jyQQBpi.Name = "As7jyQQBpi";
             this.As7jyQQBpi.ReadOnly = true;
             this.As7jyQQBpi.Size = new System.Drawing.Size(100, 21);
@@ -183,7 +199,7 @@ namespace dratalin.框架
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(706, 440);
+            this.ClientSize = new System.Drawing.Size(706, 464);
             this.Controls.Add(this.PB5pkPb08P);
             this.Controls.Add(this.mXDpR5FZXJ);
             this.Controls.Add(this.btn查询);
@@ -198,9 +214,13 @@ namespace dratalin.框架
             this.Controls.Add(this.i6KjqNQCpW);
             this.Controls.Add(this.lbl金额合计);
             this.Controls.Add(this.As7jyQQBpi);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "MainFrame";
             this.Text = "采购登记";
             this.Load += new System.EventHandler(this.MainFrame_Load);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             this.cms采购登记.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -209,6 +229,9 @@ namespace dratalin.框架
         #endregion
 
         private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 单据ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 入库单ToolStripMenuItem;
         private System.Windows.Forms.ComboBox PB5pkPb08P;
         private System.Windows.Forms.TextBox mXDpR5FZXJ;
         private System.Windows.Forms.Button btn查询;

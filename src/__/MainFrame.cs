@@ -1,6 +1,7 @@
 using DlLib.Utility;
 using dratalin.数据管理;
 using dratalin.物资管理;
+using dratalin.统计管理;
 using System;
 using System.Collections;
 using System.Windows.Forms;
@@ -16,6 +17,12 @@ namespace dratalin.框架
         private void MainFrame_Load(object e, EventArgs g)
         {
             初始化查询();
+        }
+
+        // 打开最新的入库单，没有时新增
+        private void 入库单ToolStripMenuItem_Click(object e, EventArgs g)
+        {
+            new 查看入库单据(DbManage.DBManage.Get最新单据ID(SysInfo.单据类型.入库单)).Show(this);
         }
 
         private void 采购登记修改ToolStripMenuItem_Click(object e, EventArgs g)

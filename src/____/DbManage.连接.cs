@@ -76,8 +76,7 @@ namespace dratalin.数据管理
             {
                 OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
                 cmd.CommandText = sql;
-                foreach (object p in 参数)
-                    cmd.Parameters.Add(new OleDbParameter("?", p));
+                加参数(cmd, 参数);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                     list.Add(转换(reader));
@@ -104,13 +103,44 @@ namespace dratalin.数据管理
             {
                 OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
                 cmd.CommandText = sql;
-                foreach (object p in 参数)
-                    cmd.Parameters.Add(new OleDbParameter("?", p));
+                加参数(cmd, 参数);
                 return cmd.ExecuteNonQuery() > 0;
             }
             catch (Exception e)
             {
                 MessageBox.Show("更新出错！\r\n" + e.ToString(), "提示录入信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return false;
+        }
+
+        // 按位置添加 ? 参数
+        private static void 加参数(OleDbCommand cmd, params object[] 参数)
+        {
+            foreach (object p in 参数)
+                cmd.Parameters.Add(new OleDbParameter("?", p));
+        }
+
+        // 在一个事务中执行 操作：为 true 时提交，否则回滚；出现例外时回滚并提示
+        private bool 事务(string 提示, Func<OleDbCommand, bool> 操作)
+        {
+            if (!gaMqxZqbau)
+                return false;
+            OleDbTransaction trans = xPBqtoyxHj.BeginTransaction();
+            try
+            {
+                OleDbCommand myCmd = xPBqtoyxHj.CreateCommand();
+                myCmd.Transaction = trans;
+                if (操作(myCmd))
+                {
+                    trans.Commit();
+                    return true;
+                }
+                trans.Rollback();
+            }
+            catch (Exception err)
+            {
+                trans.Rollback();
+                MessageBox.Show(提示, err.Source + ":\n" + err.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }

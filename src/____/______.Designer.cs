@@ -69,7 +69,6 @@ namespace dratalin.统计管理
             this.txtNote.Size = new System.Drawing.Size(100, 15);
             this.txtNote.TabIndex = 28;
             this.txtNote.TabStop = false;
-            this.txtNote.DoubleClick += new System.EventHandler(this.txtNote_DoubleClick);
             // 
             // grpFilter
             // 
@@ -112,7 +111,7 @@ namespace dratalin.统计管理
             this.dtpDate.Name = "dtpDate";
             this.dtpDate.Size = new System.Drawing.Size(109, 21);
             this.dtpDate.TabIndex = 5;
-            this.dtpDate.ValueChanged += new System.EventHandler(this.dtpDate_ValueChanged);
+            this.dtpDate.ValueChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblWarehouse
             // 
@@ -167,7 +166,7 @@ namespace dratalin.统计管理
             this.cboAdd.Name = "cboAdd";
             this.cboAdd.Size = new System.Drawing.Size(121, 20);
             this.cboAdd.TabIndex = 0;
-            this.cboAdd.SelectedIndexChanged += new System.EventHandler(this.cboAdd_SelectedIndexChanged);
+            this.cboAdd.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblAdd
             // 
@@ -186,7 +185,7 @@ namespace dratalin.统计管理
             this.cboFrom.Name = "cboFrom";
             this.cboFrom.Size = new System.Drawing.Size(109, 20);
             this.cboFrom.TabIndex = 0;
-            this.cboFrom.SelectedIndexChanged += new System.EventHandler(this.cboFrom_SelectedIndexChanged);
+            this.cboFrom.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblFrom
             // 
@@ -205,7 +204,7 @@ namespace dratalin.统计管理
             this.cboCustomer.Name = "cboCustomer";
             this.cboCustomer.Size = new System.Drawing.Size(121, 20);
             this.cboCustomer.TabIndex = 0;
-            this.cboCustomer.SelectedIndexChanged += new System.EventHandler(this.cboCustomer_SelectedIndexChanged);
+            this.cboCustomer.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // cboEnd
             // 
@@ -215,7 +214,7 @@ namespace dratalin.统计管理
             this.cboEnd.Name = "cboEnd";
             this.cboEnd.Size = new System.Drawing.Size(136, 20);
             this.cboEnd.TabIndex = 0;
-            this.cboEnd.SelectedIndexChanged += new System.EventHandler(this.cboEnd_SelectedIndexChanged);
+            this.cboEnd.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblOrder
             // 
@@ -232,7 +231,7 @@ namespace dratalin.统计管理
             this.txtWarehouse.Name = "txtWarehouse";
             this.txtWarehouse.Size = new System.Drawing.Size(340, 21);
             this.txtWarehouse.TabIndex = 3;
-            this.txtWarehouse.TextChanged += new System.EventHandler(this.txtWarehouse_TextChanged);
+            this.txtWarehouse.TextChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // txtRemark
             // 
@@ -240,7 +239,7 @@ namespace dratalin.统计管理
             this.txtRemark.Name = "txtRemark";
             this.txtRemark.Size = new System.Drawing.Size(109, 21);
             this.txtRemark.TabIndex = 3;
-            this.txtRemark.TextChanged += new System.EventHandler(this.txtRemark_TextChanged);
+            this.txtRemark.TextChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // txtSupplier
             // 
@@ -250,7 +249,7 @@ namespace dratalin.统计管理
             this.txtSupplier.ReadOnly = true;
             this.txtSupplier.Size = new System.Drawing.Size(136, 21);
             this.txtSupplier.TabIndex = 3;
-            this.txtSupplier.TextChanged += new System.EventHandler(this.txtSupplier_TextChanged);
+            this.txtSupplier.TextChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // btnTool9
             // 
@@ -261,7 +260,6 @@ namespace dratalin.统计管理
             this.btnTool9.TabIndex = 23;
             this.btnTool9.Text = "";
             this.btnTool9.UseVisualStyleBackColor = true;
-            this.btnTool9.Click += new System.EventHandler(this.btnTool9_Click);
             // 
             // btnTool5
             // 
@@ -272,7 +270,7 @@ namespace dratalin.统计管理
             this.btnTool5.TabIndex = 22;
             this.btnTool5.Text = "";
             this.btnTool5.UseVisualStyleBackColor = true;
-            this.btnTool5.Click += new System.EventHandler(this.btnTool5_Click);
+            this.btnTool5.Click += new System.EventHandler(this.公共_btn_审核_Click);
             // 
             // btnQuery2
             // 
@@ -283,7 +281,6 @@ namespace dratalin.统计管理
             this.btnQuery2.TabIndex = 24;
             this.btnQuery2.Text = "      查询";
             this.btnQuery2.UseVisualStyleBackColor = true;
-            this.btnQuery2.Click += new System.EventHandler(this.btnQuery2_Click);
             // 
             // btnQuery
             // 
@@ -294,7 +291,6 @@ namespace dratalin.统计管理
             this.btnQuery.TabIndex = 26;
             this.btnQuery.Text = "      查询";
             this.btnQuery.UseVisualStyleBackColor = true;
-            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
             // 
             // btnPrint
             // 
@@ -305,7 +301,6 @@ namespace dratalin.统计管理
             this.btnPrint.TabIndex = 25;
             this.btnPrint.Text = "       打印";
             this.btnPrint.UseVisualStyleBackColor = true;
-            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnTool4
             // 
@@ -316,7 +311,7 @@ namespace dratalin.统计管理
             this.btnTool4.TabIndex = 20;
             this.btnTool4.Text = "";
             this.btnTool4.UseVisualStyleBackColor = true;
-            this.btnTool4.Click += new System.EventHandler(this.btnTool4_Click);
+            this.btnTool4.Click += new System.EventHandler(this.公共_btn_取消_Click);
             // 
             // btnFind2
             // 
@@ -327,7 +322,7 @@ namespace dratalin.统计管理
             this.btnFind2.TabIndex = 21;
             this.btnFind2.Text = "      查找";
             this.btnFind2.UseVisualStyleBackColor = true;
-            this.btnFind2.Click += new System.EventHandler(this.btnFind2_Click);
+            this.btnFind2.Click += new System.EventHandler(this.公共_btn_删除_Click);
             // 
             // btnTool1
             // 
@@ -338,7 +333,7 @@ namespace dratalin.统计管理
             this.btnTool1.TabIndex = 19;
             this.btnTool1.Text = "";
             this.btnTool1.UseVisualStyleBackColor = true;
-            this.btnTool1.Click += new System.EventHandler(this.btnTool1_Click);
+            this.btnTool1.Click += new System.EventHandler(this.公共_btn_增加_Click);
             // 
             // btnFind
             // 
@@ -349,7 +344,7 @@ namespace dratalin.统计管理
             this.btnFind.TabIndex = 18;
             this.btnFind.Text = "      查找";
             this.btnFind.UseVisualStyleBackColor = true;
-            this.btnFind.Click += new System.EventHandler(this.btnFind_Click);
+            this.btnFind.Click += new System.EventHandler(this.公共_btn_保存_Click);
             // 
             // btnDeleteRow
             // 
@@ -393,9 +388,7 @@ namespace dratalin.统计管理
             this.lvItems.TabIndex = 17;
             this.lvItems.UseCompatibleStateImageBehavior = false;
             this.lvItems.View = System.Windows.Forms.View.Details;
-            this.lvItems.VirtualListSize = 1000;
             this.lvItems.VirtualMode = true;
-            this.lvItems.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lvItems_MouseClick);
             this.lvItems.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler(this.lvItems_RetrieveVirtualItem);
             // 
             // colOrderNo

@@ -5,6 +5,44 @@ namespace dratalin.统计管理
 {
     public partial class 查看入库单据 : Form
     {
+        #region 成员
+        private int s6adAN2Nx5;                     // 要打开的入库单ID
+        private 数据管理.结构_入库单 PmndhB2iY4;     // 当前单据
+        private 数据管理.结构_入库单 qQddNIucIe;     // 新增前的单据，取消时恢复
+        private bool AyydIIhSud;                    // 正在新增
+        private DateTime z8mdD1KqM4;                // 当前单据的制单时间
+        private System.Collections.ArrayList m_listVirtual = new System.Collections.ArrayList();   // 明细，虚拟列表按下标取行
+
+        public 查看入库单据(int id)
+        {
+            InitializeComponent();
+            s6adAN2Nx5 = id;
+        }
+
+        private void 查看入库单据_Load(object sender, EventArgs e)
+        {
+            单据共用.填充查找框(cboCustomer, cboEnd, cboAdd, cboFrom);
+            LoadRecord();
+        }
+
+        // 信息框：编号、状态、制单、审核
+        private void whvd5hyB09(string 编号, string 状态, string 制单人, DateTime 制单时间, string 审核人, DateTime 审核时间)
+        {
+            txtNote.Text = 单据共用.信息(编号, 状态, 制单人, 制单时间, 审核人, 审核时间);
+        }
+
+        // 明细合计
+        private void LKpdEumhKB()
+        {
+            单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
+        }
+
+        private void lvItems_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
+        {
+            e.Item = 单据共用.明细行(e.ItemIndex, (数据管理.结构_明细)m_listVirtual[e.ItemIndex]);
+        }
+        #endregion
+
 
         //按记录ID 读取单据   找不到时转为新增
         private void LoadRecord()
@@ -31,46 +69,46 @@ namespace dratalin.统计管理
             数据管理.结构_往来单位 partner;
             数据管理.结构_物品 good;
 
-            ffLdaxejMH.Value = e.日期;
+            dtpDate.Value = e.日期;
 
             // 选取仓库
-            foreach (数据管理.结构_仓库 ku in XVCPU3hEnE.Items)
+            foreach (数据管理.结构_仓库 ku in cboCustomer.Items)
             {
                 // If no warehouse matches, the earlier selection stays. The same applies to the
                 // department, type and handler loops below.
                 if (ku.ID == e.仓库ID)
                 {
-                    XVCPU3hEnE.SelectedItem = ku;
+                    cboCustomer.SelectedItem = ku;
                     break;
                 }
             }
 
             //选取部门
-            foreach (数据管理.结构_部门 dep in e6APppFarT.Items)
+            foreach (数据管理.结构_部门 dep in cboEnd.Items)
             {
                 if (dep.ID == e.部门ID)
                 {
-                    e6APppFarT.SelectedItem = dep;
+                    cboEnd.SelectedItem = dep;
                     break;
                 }
             }
 
             //选取 出入库类型
-            foreach (数据管理.结构_出入库类型 dep1 in wbRPfA43YD.Items)
+            foreach (数据管理.结构_出入库类型 dep1 in cboAdd.Items)
             {
                 if (dep1.ID == e.入库类型ID)
                 {
-                    wbRPfA43YD.SelectedItem = dep1;
+                    cboAdd.SelectedItem = dep1;
                     break;
                 }
             }
 
             // 选取经手人
-            foreach (数据管理.结构_员工 per in phnPysV2b7.Items)
+            foreach (数据管理.结构_员工 per in cboFrom.Items)
             {
                 if (per.ID == e.经手人ID)
                 {
-                    phnPysV2b7.SelectedItem = per;
+                    cboFrom.SelectedItem = per;
                     break;
                 }
             }
@@ -79,14 +117,14 @@ namespace dratalin.统计管理
             partner = new 数据管理.结构_往来单位();
             partner.ID = e.供货商ID;
             // If the supplier is not found, the supplier box keeps whatever it showed before.
-            if (数据管理.DbManage.GetRecord(数据管理.DbManage.DBManage, partner))
+            if (数据管理.DbManage.DBManage.Get往来单位(partner))
             {
-                Ro7Pdvvujf.Tag = partner;
-                Ro7Pdvvujf.Text = partner.单位名称;
+                txtSupplier.Tag = partner;
+                txtSupplier.Text = partner.单位名称;
             }
 
-            mhePjkoqdH.Text = e.单号;
-            MRqPwbfYUw.Text = e.备注;
+            txtWarehouse.Text = e.单号;
+            txtRemark.Text = e.备注;
 
             //填充入库明细
 
@@ -102,7 +140,7 @@ namespace dratalin.统计管理
 
                     // Lines whose item record cannot be found are left out of the grid, so the
                     // grid can show fewer rows than the note holds.
-                    if (!数据管理.DbManage.GetRecord(数据管理.DbManage.DBManage, good))
+                    if (!数据管理.DbManage.DBManage.Get物品(good))
                         continue;
 
                     details.Tag = good;
@@ -112,39 +150,39 @@ namespace dratalin.统计管理
 
             // The virtual list draws rows from m_listVirtual by index, so its size must be set
             // from the list after the list is filled.
-            oXcPCD5JAc.VirtualListSize = m_listVirtual.Count;
-            oXcPCD5JAc.Refresh();
+            lvItems.VirtualListSize = m_listVirtual.Count;
+            lvItems.Refresh();
 
             z8mdD1KqM4 = e.制单时间;
 
             // Turn everything on first, then switch off the two buttons that do not apply while
             // viewing.
             EnableAllControls();
-            sNsPXK9Llt.Enabled = false;
-            aLSP3CEr6E.Enabled = false;
+            btnFind.Enabled = false;
+            btnTool4.Enabled = false;
 
             // A non-empty auditor name marks the note as audited. The auditor must not be null, or
             // this line throws.
             if (e.审核人.Length > 0)
             {
                 //已审核的单据不允许再修改
-                LUOP178Jcp.Enabled = false;
-                S5GP5xlKdJ.Enabled = false;
-                XY6PGQLaVU.Enabled = false;
-                ffLdaxejMH.Enabled = false;
-                XVCPU3hEnE.Enabled = false;
-                e6APppFarT.Enabled = false;
-                wbRPfA43YD.Enabled = false;
-                xtwd8enhuQ.Enabled = false;
-                phnPysV2b7.Enabled = false;
-                mhePjkoqdH.Enabled = false;
-                Ro7Pdvvujf.Enabled = false;
-                MRqPwbfYUw.Enabled = false;
-                isMPBAh0EV.Text = "";
+                btnFind2.Enabled = false;
+                btnSmartEntry.Enabled = false;
+                btnDeleteRow.Enabled = false;
+                dtpDate.Enabled = false;
+                cboCustomer.Enabled = false;
+                cboEnd.Enabled = false;
+                cboAdd.Enabled = false;
+                btnSelectSupplier.Enabled = false;
+                cboFrom.Enabled = false;
+                txtWarehouse.Enabled = false;
+                txtSupplier.Enabled = false;
+                txtRemark.Enabled = false;
+                btnTool5.Text = "";
             }
             else
             {
-                isMPBAh0EV.Text = "";
+                btnTool5.Text = "";
             }
 
             // Reset the adding flag and only now make this the current note, after every field has
@@ -159,57 +197,57 @@ namespace dratalin.统计管理
         //界面控件全部可用
         private void EnableAllControls()
         {
-            XOdPOeGWNv.Enabled = true;
-            sNsPXK9Llt.Enabled = true;
-            LUOP178Jcp.Enabled = true;
-            aLSP3CEr6E.Enabled = true;
-            isMPBAh0EV.Enabled = true;
-            L8APrWVtsZ.Enabled = true;
-            DnnP6vcV96.Enabled = true;
-            H56PcaAGOE.Enabled = true;
-            W43PPIgyfU.Enabled = true;
-            S5GP5xlKdJ.Enabled = true;
-            XY6PGQLaVU.Enabled = true;
-            ffLdaxejMH.Enabled = true;
-            XVCPU3hEnE.Enabled = true;
-            e6APppFarT.Enabled = true;
-            wbRPfA43YD.Enabled = true;
-            Ro7Pdvvujf.Enabled = true;
-            xtwd8enhuQ.Enabled = true;
-            phnPysV2b7.Enabled = true;
-            mhePjkoqdH.Enabled = true;
-            MRqPwbfYUw.Enabled = true;
+            btnTool1.Enabled = true;
+            btnFind.Enabled = true;
+            btnFind2.Enabled = true;
+            btnTool4.Enabled = true;
+            btnTool5.Enabled = true;
+            btnPrint.Enabled = true;
+            btnQuery.Enabled = true;
+            btnQuery2.Enabled = true;
+            btnTool9.Enabled = true;
+            btnSmartEntry.Enabled = true;
+            btnDeleteRow.Enabled = true;
+            dtpDate.Enabled = true;
+            cboCustomer.Enabled = true;
+            cboEnd.Enabled = true;
+            cboAdd.Enabled = true;
+            txtSupplier.Enabled = true;
+            btnSelectSupplier.Enabled = true;
+            cboFrom.Enabled = true;
+            txtWarehouse.Enabled = true;
+            txtRemark.Enabled = true;
         }
 
         private void 公共_btn_增加_Click(object sender, EventArgs e)
         {
             //按钮 状态
             EnableAllControls();
-            XOdPOeGWNv.Enabled = false;
-            LUOP178Jcp.Enabled = false;
-            isMPBAh0EV.Enabled = false;
-            L8APrWVtsZ.Enabled = false;
-            DnnP6vcV96.Enabled = false;
-            H56PcaAGOE.Enabled = false;
-            isMPBAh0EV.Text = "";
+            btnTool1.Enabled = false;
+            btnFind2.Enabled = false;
+            btnTool5.Enabled = false;
+            btnPrint.Enabled = false;
+            btnQuery.Enabled = false;
+            btnQuery2.Enabled = false;
+            btnTool5.Text = "";
 
             //界面赋初值
-            ffLdaxejMH.Value = System.DateTime.Now;
-            XVCPU3hEnE.SelectedIndex = -1;
-            e6APppFarT.SelectedIndex = -1;
-            wbRPfA43YD.SelectedIndex = -1;
-            phnPysV2b7.SelectedIndex = -1;
-            Ro7Pdvvujf.Tag = null;
-            Ro7Pdvvujf.Text = "";
-            mhePjkoqdH.Text = "";
-            U4CPuGDW7B.Text = "";
-            BEsPiCycmn.Text = "";
-            ffLdaxejMH.Value = System.DateTime.Now;
+            dtpDate.Value = System.DateTime.Now;
+            cboCustomer.SelectedIndex = -1;
+            cboEnd.SelectedIndex = -1;
+            cboAdd.SelectedIndex = -1;
+            cboFrom.SelectedIndex = -1;
+            txtSupplier.Tag = null;
+            txtSupplier.Text = "";
+            txtWarehouse.Text = "";
+            txtQuantity.Text = "";
+            txtOrderNo.Text = "";
+            dtpDate.Value = System.DateTime.Now;
 
             m_listVirtual.Clear();  //将数据原先数据清零
             // Set the virtual size to zero as well as clearing the list, so the grid never asks
             // for rows that are gone.
-            oXcPCD5JAc.VirtualListSize = 0;
+            lvItems.VirtualListSize = 0;
 
             //保存当前单据  取消时恢复
             if (PmndhB2iY4 != null)
@@ -221,7 +259,7 @@ namespace dratalin.统计管理
             AyydIIhSud = true;
             PmndhB2iY4.制单人 = 数据管理.SysInfo.CurrOperator.用户名;
             PmndhB2iY4.制单时间 = System.DateTime.Now;
-            PmndhB2iY4.编号 = (string)数据管理.DbManage.GetCurrentSysCode(数据管理.SysInfo.单据类型.入库单);
+            PmndhB2iY4.编号 = 数据管理.DbManage.DBManage.Get新单号(数据管理.SysInfo.单据类型.入库单);
 
             whvd5hyB09(PmndhB2iY4.编号, "", PmndhB2iY4.制单人, PmndhB2iY4.制单时间, "", System.DateTime.Now);
         }
@@ -250,6 +288,82 @@ namespace dratalin.统计管理
             // screen. The current note must not be null here.
             BillQuery(PmndhB2iY4);
             whvd5hyB09(PmndhB2iY4.编号, "", PmndhB2iY4.制单人, PmndhB2iY4.制单时间, "", System.DateTime.Now);
+        }
+
+        // 改动任一项后可以保存、取消
+        private void 公共_内容_Changed(object sender, EventArgs e)
+        {
+            btnFind.Enabled = true;
+            btnTool4.Enabled = true;
+        }
+
+        private void 公共_btn_保存_Click(object sender, EventArgs e)
+        {
+            PmndhB2iY4.日期 = dtpDate.Value;
+            PmndhB2iY4.仓库ID = 数据管理.结构_基础资料.取ID(cboCustomer.SelectedItem);
+            PmndhB2iY4.部门ID = 数据管理.结构_基础资料.取ID(cboEnd.SelectedItem);
+            PmndhB2iY4.入库类型ID = 数据管理.结构_基础资料.取ID(cboAdd.SelectedItem);
+            PmndhB2iY4.经手人ID = 数据管理.结构_基础资料.取ID(cboFrom.SelectedItem);
+            PmndhB2iY4.供货商ID = txtSupplier.Tag == null ? 0 : ((数据管理.结构_往来单位)txtSupplier.Tag).ID;
+            PmndhB2iY4.单号 = txtWarehouse.Text;
+            PmndhB2iY4.备注 = txtRemark.Text;
+            PmndhB2iY4.Tag = new System.Collections.ArrayList(m_listVirtual);
+
+            bool 成功 = AyydIIhSud ? 数据管理.DbManage.DBManage.添加_入库单(PmndhB2iY4) : 数据管理.DbManage.DBManage.修改_入库单(PmndhB2iY4);
+            if (成功)
+                BillQuery(PmndhB2iY4);
+        }
+
+        private void 公共_btn_删除_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            if (!数据管理.DbManage.DBManage.删除_入库单(PmndhB2iY4.ID))
+                return;
+            // 删掉的单据不再恢复，同取消时没有原单据一样开始一张空白单据
+            qQddNIucIe = null;
+            PmndhB2iY4 = null;
+            公共_btn_增加_Click(sender, e);
+        }
+
+        private void 公共_btn_审核_Click(object sender, EventArgs e)
+        {
+            单据共用.切换审核(PmndhB2iY4);
+            if (数据管理.DbManage.DBManage.修改_入库单(PmndhB2iY4))
+                BillQuery(PmndhB2iY4);
+        }
+
+        private void btnSmartEntry_Click(object sender, EventArgs e)
+        {
+            数据管理.结构_入库明细 item = new 数据管理.结构_入库明细();
+            if (!选择对话框.录入明细(item))
+                return;
+            m_listVirtual.Add(item);
+            明细已改();
+        }
+
+        private void btnDeleteRow_Click(object sender, EventArgs e)
+        {
+            单据共用.删除选中行(lvItems, m_listVirtual);
+            明细已改();
+        }
+
+        // 明细增删后刷新列表与合计，可以保存
+        private void 明细已改()
+        {
+            lvItems.VirtualListSize = m_listVirtual.Count;
+            lvItems.Refresh();
+            LKpdEumhKB();
+            btnFind.Enabled = true;
+        }
+
+        private void btnSelectSupplier_Click(object sender, EventArgs e)
+        {
+            数据管理.结构_往来单位 partner = 选择对话框.选往来单位();
+            if (partner == null)
+                return;
+            txtSupplier.Tag = partner;
+            txtSupplier.Text = partner.单位名称;
         }
     }
 }

@@ -1,0 +1,219 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using dratalin.框架;
+using dratalin.统计管理;
+using Xunit;
+
+namespace Tests
+{
+    public class 查看入库单据测试 : IDisposable
+    {
+        private MainFrame 主窗;
+
+        public 查看入库单据测试()
+        {
+            界面.新数据库();
+            界面.SQL("Insert Into 仓库(名称) Values ('甲库'), ('乙库'); Insert Into 部门(名称) Values ('采购部');"
+                + " Insert Into 出入库类型(名称) Values ('采购入库'); Insert Into 员工(名称) Values ('张三');"
+                + " Insert Into 往来单位(单位名称) Values ('甲厂'), ('乙厂'); Insert Into 物品(品名, 规格) Values ('螺丝', 'M3'), ('螺母', 'M4')");
+            主窗 = new MainFrame();
+            主窗.Show();
+        }
+
+        public void Dispose()
+        {
+            主窗.Close();
+        }
+
+        private static void 存一张(string 审核人)
+        {
+            界面.SQL("Insert Into 入库单(编号, 单号, 日期, 供货商ID, 仓库ID, 部门ID, 入库类型ID, 经手人ID, 总计金额, 制单人, 制单时间, 审核人, 审核时间, 笔数, 备注)"
+                + " Values ('RK000001', 'D1', '2024-03-05', 1, 2, 1, 1, 1, 0, '王五', '2024-03-05', '" + 审核人 + "', '2024-03-06', 2, '原备注');"
+                + " Insert Into 入库明细(入库单ID, 品名ID, 数量, 单价, 备注) Values (1, 1, 2, 1.5, '甲'), (1, 2, 3, 4, '')");
+        }
+
+        private 查看入库单据 打开()
+        {
+            界面.取<ToolStripMenuItem>(主窗, "入库单ToolStripMenuItem").PerformClick();
+            return Application.OpenForms.OfType<查看入库单据>().Last();
+        }
+
+        private static string 框(Form f, string 名)
+        {
+            return 界面.取<Control>(f, 名).Text;
+        }
+
+        private static bool 可用(Form f, string 名)
+        {
+            return 界面.取<Control>(f, 名).Enabled;
+        }
+
+        private static int 行数(Form f)
+        {
+            return 界面.取<ArrayList>(f, "m_listVirtual").Count;
+        }
+
+        // 在录入明细对话框里选第 n 个物品并填数量、单价
+        private static void 录入(Form f, int n, string 数量, string 单价)
+        {
+            界面.应答(d =>
+            {
+                界面.取<ListBox>(d, "lst项目").SelectedIndex = n;
+                界面.取<TextBox>(d, "txt数量").Text = 数量;
+                界面.取<TextBox>(d, "txt单价").Text = 单价;
+                界面.点(d, "btn确定");
+            });
+            界面.点(f, "btnSmartEntry");
+        }
+
+        [Fact]
+        public void 打开已有单据显示各项明细与合计()
+        {
+            存一张("");
+            查看入库单据 f = 打开();
+            Assert.Equal(new DateTime(2024, 3, 5), 界面.取<DateTimePicker>(f, "dtpDate").Value.Date);
+            Assert.Equal("乙库|采购部|采购入库|张三|甲厂|D1|原备注",
+                string.Join("|", 框(f, "cboCustomer"), 框(f, "cboEnd"), 框(f, "cboAdd"), 框(f, "cboFrom"), 框(f, "txtSupplier"), 框(f, "txtWarehouse"), 框(f, "txtRemark")));
+            Assert.Equal("5|15", 框(f, "txtQuantity") + "|" + 框(f, "txtOrderNo"));
+            ListViewItem 行 = 界面.取<ListView>(f, "lvItems").Items[1];
+            Assert.Equal("2|螺母|M4|3|4||12|", string.Join("|", 行.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text)));
+            Assert.Contains("RK000001", 框(f, "txtNote"));
+            // 刚打开时没有改动：不能保存、取消；未审核可以删除、加行
+            Assert.False(可用(f, "btnFind") || 可用(f, "btnTool4"));
+            Assert.True(可用(f, "btnFind2") && 可用(f, "btnSmartEntry") && 可用(f, "dtpDate"));
+        }
+
+        [Fact]
+        public void 已审核的单据锁定()
+        {
+            存一张("李四");
+            查看入库单据 f = 打开();
+            Assert.False(可用(f, "btnFind2") || 可用(f, "btnSmartEntry") || 可用(f, "btnDeleteRow") || 可用(f, "dtpDate")
+                || 可用(f, "cboCustomer") || 可用(f, "btnSelectSupplier") || 可用(f, "txtRemark"));
+            Assert.True(可用(f, "btnTool5"));
+        }
+
+        [Fact]
+        public void 没有单据时打开为新增_取消又是空白单据()
+        {
+            查看入库单据 f = 打开();
+            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.Contains("RK000001", 框(f, "txtNote"));
+            Assert.Contains("测试员", 框(f, "txtNote"));
+            Assert.False(可用(f, "btnTool1") || 可用(f, "btnFind2"));
+            界面.取<TextBox>(f, "txtRemark").Text = "草稿";
+            界面.点(f, "btnTool4");
+            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.Equal("", 框(f, "txtWarehouse"));
+        }
+
+        [Fact]
+        public void 新增后取消回到原单据()
+        {
+            存一张("");
+            查看入库单据 f = 打开();
+            界面.点(f, "btnTool1");
+            Assert.Equal("|0", 框(f, "txtWarehouse") + "|" + 行数(f));
+            Assert.Contains("RK000002", 框(f, "txtNote"));
+            界面.点(f, "btnTool4");
+            Assert.False(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.Equal("D1|2", 框(f, "txtWarehouse") + "|" + 行数(f));
+        }
+
+        [Fact]
+        public void 保存新单据后重开可见()
+        {
+            查看入库单据 f = 打开();
+            界面.取<ComboBox>(f, "cboCustomer").SelectedIndex = 0;
+            界面.取<ComboBox>(f, "cboFrom").SelectedIndex = 0;
+            界面.取<TextBox>(f, "txtWarehouse").Text = "D9";
+            界面.应答(d =>
+            {
+                界面.取<ListBox>(d, "lst项目").SelectedIndex = 1;
+                界面.点(d, "btn确定");
+            });
+            界面.点(f, "btnSelectSupplier");
+            录入(f, 0, "2", "3");
+            录入(f, 1, "1", "0.5");
+            Assert.Equal("3|6.5", 框(f, "txtQuantity") + "|" + 框(f, "txtOrderNo"));
+            Assert.True(可用(f, "btnFind"));
+            界面.点(f, "btnFind");
+            Assert.False(界面.取<bool>(f, "AyydIIhSud") || 可用(f, "btnFind"));
+            f.Close();
+
+            查看入库单据 g = 打开();
+            Assert.Equal("甲库|张三|乙厂|D9|2|3|6.5", string.Join("|", 框(g, "cboCustomer"), 框(g, "cboFrom"), 框(g, "txtSupplier"),
+                框(g, "txtWarehouse"), 行数(g), 框(g, "txtQuantity"), 框(g, "txtOrderNo")));
+            Assert.Equal("测试员", 界面.查("Select 制单人 From 入库单"));
+        }
+
+        [Fact]
+        public void 修改并保存_删除选中行()
+        {
+            存一张("");
+            查看入库单据 f = 打开();
+            界面.取<TextBox>(f, "txtRemark").Text = "新备注";
+            Assert.True(可用(f, "btnFind") && 可用(f, "btnTool4"));
+            界面.取<ListView>(f, "lvItems").SelectedIndices.Add(0);
+            界面.点(f, "btnDeleteRow");
+            Assert.Equal("3|12", 框(f, "txtQuantity") + "|" + 框(f, "txtOrderNo"));
+            界面.点(f, "btnFind");
+            Assert.Equal("新备注", 界面.查("Select 备注 From 入库单 Where ID=1"));
+            Assert.Equal(2, 界面.查("Select 品名ID From 入库明细 Where 入库单ID=1"));
+            Assert.Equal(1L, 界面.查("Select Count(*) From 入库单"));
+        }
+
+        [Fact]
+        public void 删除先问后删_开始空白单据()
+        {
+            存一张("");
+            查看入库单据 f = 打开();
+            界面.应答(m => m.DialogResult = DialogResult.No);
+            界面.点(f, "btnFind2");
+            Assert.Equal(1L, 界面.查("Select Count(*) From 入库单"));
+            界面.应答(m => m.DialogResult = DialogResult.Yes);
+            界面.点(f, "btnFind2");
+            Assert.Equal(0L, 界面.查("Select Count(*) From 入库单"));
+            Assert.Equal(0L, 界面.查("Select Count(*) From 入库明细"));
+            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            // 删掉的单据不会被取消恢复
+            界面.点(f, "btnTool4");
+            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+        }
+
+        [Fact]
+        public void 审核锁定_撤销审核解锁()
+        {
+            存一张("");
+            查看入库单据 f = 打开();
+            界面.点(f, "btnTool5");
+            Assert.Equal("测试员", 界面.查("Select 审核人 From 入库单 Where ID=1"));
+            Assert.False(可用(f, "dtpDate") || 可用(f, "btnFind2"));
+            界面.点(f, "btnTool5");
+            Assert.Equal("", 界面.查("Select 审核人 From 入库单 Where ID=1"));
+            Assert.True(可用(f, "dtpDate") && 可用(f, "btnFind2"));
+            Assert.Equal(2L, 界面.查("Select Count(*) From 入库明细 Where 入库单ID=1"));
+        }
+
+        [Fact]
+        public void 录入明细拒绝非数字()
+        {
+            查看入库单据 f = 打开();
+            bool 仍开着 = false;
+            界面.应答(d =>
+            {
+                界面.取<TextBox>(d, "txt数量").Text = "三";
+                界面.取<TextBox>(d, "txt单价").Text = "1";
+                界面.应答(m => m.DialogResult = DialogResult.OK);
+                界面.点(d, "btn确定");
+                仍开着 = d.Visible;
+                界面.点(d, "btn取消");
+            });
+            界面.点(f, "btnSmartEntry");
+            Assert.True(仍开着);
+            Assert.Equal(0, 行数(f));
+        }
+    }
+}
