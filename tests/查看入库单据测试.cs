@@ -1,71 +1,25 @@
 using System;
-using System.Collections;
-using System.Linq;
 using System.Windows.Forms;
-using dratalin.框架;
 using dratalin.统计管理;
 using Xunit;
 
 namespace Tests
 {
-    public class 查看入库单据测试 : IDisposable
+    public class 查看入库单据测试 : 单据窗体测试
     {
-        private MainFrame 主窗;
-
-        public 查看入库单据测试()
-        {
-            界面.新数据库();
-            界面.SQL("Insert Into 仓库(名称) Values ('甲库'), ('乙库'); Insert Into 部门(名称) Values ('采购部');"
-                + " Insert Into 出入库类型(名称) Values ('采购入库'); Insert Into 员工(名称) Values ('张三');"
-                + " Insert Into 往来单位(单位名称) Values ('甲厂'), ('乙厂'); Insert Into 物品(品名, 规格) Values ('螺丝', 'M3'), ('螺母', 'M4')");
-            主窗 = new MainFrame();
-            主窗.Show();
-        }
-
-        public void Dispose()
-        {
-            主窗.Close();
-        }
-
         private static void 存一张(string 审核人)
         {
-            界面.SQL("Insert Into 入库单(编号, 单号, 日期, 供货商ID, 仓库ID, 部门ID, 入库类型ID, 经手人ID, 总计金额, 制单人, 制单时间, 审核人, 审核时间, 笔数, 备注)"
-                + " Values ('RK000001', 'D1', '2024-03-05', 1, 2, 1, 1, 1, 0, '王五', '2024-03-05', '" + 审核人 + "', '2024-03-06', 2, '原备注');"
-                + " Insert Into 入库明细(入库单ID, 品名ID, 数量, 单价, 备注) Values (1, 1, 2, 1.5, '甲'), (1, 2, 3, 4, '')");
+            存一张("入库单", "供货商ID", "入库类型ID", 审核人);
         }
 
         private 查看入库单据 打开()
         {
-            界面.取<ToolStripMenuItem>(主窗, "入库单ToolStripMenuItem").PerformClick();
-            return Application.OpenForms.OfType<查看入库单据>().Last();
+            return 打开<查看入库单据>("入库单ToolStripMenuItem");
         }
 
-        private static string 框(Form f, string 名)
+        private static bool 新增中(Form f)
         {
-            return 界面.取<Control>(f, 名).Text;
-        }
-
-        private static bool 可用(Form f, string 名)
-        {
-            return 界面.取<Control>(f, 名).Enabled;
-        }
-
-        private static int 行数(Form f)
-        {
-            return 界面.取<ArrayList>(f, "m_listVirtual").Count;
-        }
-
-        // 在录入明细对话框里选第 n 个物品并填数量、单价
-        private static void 录入(Form f, int n, string 数量, string 单价)
-        {
-            界面.应答(d =>
-            {
-                界面.取<ListBox>(d, "lst项目").SelectedIndex = n;
-                界面.取<TextBox>(d, "txt数量").Text = 数量;
-                界面.取<TextBox>(d, "txt单价").Text = 单价;
-                界面.点(d, "btn确定");
-            });
-            界面.点(f, "btnSmartEntry");
+            return 界面.取<bool>(f, "AyydIIhSud");
         }
 
         [Fact]
@@ -74,11 +28,9 @@ namespace Tests
             存一张("");
             查看入库单据 f = 打开();
             Assert.Equal(new DateTime(2024, 3, 5), 界面.取<DateTimePicker>(f, "dtpDate").Value.Date);
-            Assert.Equal("乙库|采购部|采购入库|张三|甲厂|D1|原备注",
-                string.Join("|", 框(f, "cboCustomer"), 框(f, "cboEnd"), 框(f, "cboAdd"), 框(f, "cboFrom"), 框(f, "txtSupplier"), 框(f, "txtWarehouse"), 框(f, "txtRemark")));
-            Assert.Equal("5|15", 框(f, "txtQuantity") + "|" + 框(f, "txtOrderNo"));
-            ListViewItem 行 = 界面.取<ListView>(f, "lvItems").Items[1];
-            Assert.Equal("2|螺母|M4|3|4||12|", string.Join("|", 行.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text)));
+            Assert.Equal("乙库|采购部|采购入库|张三|甲厂|D1|原备注", 框(f, "cboCustomer", "cboEnd", "cboAdd", "cboFrom", "txtSupplier", "txtWarehouse", "txtRemark"));
+            Assert.Equal("5|15", 框(f, "txtQuantity", "txtOrderNo"));
+            Assert.Equal("2|螺母|M4|3|4||12|", 列表行(f, "lvItems", 1));
             Assert.Contains("RK000001", 框(f, "txtNote"));
             // 刚打开时没有改动：不能保存、取消；未审核可以删除、加行
             Assert.False(可用(f, "btnFind") || 可用(f, "btnTool4"));
@@ -99,13 +51,13 @@ namespace Tests
         public void 没有单据时打开为新增_取消又是空白单据()
         {
             查看入库单据 f = 打开();
-            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.True(新增中(f));
             Assert.Contains("RK000001", 框(f, "txtNote"));
             Assert.Contains("测试员", 框(f, "txtNote"));
             Assert.False(可用(f, "btnTool1") || 可用(f, "btnFind2"));
             界面.取<TextBox>(f, "txtRemark").Text = "草稿";
             界面.点(f, "btnTool4");
-            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.True(新增中(f));
             Assert.Equal("", 框(f, "txtWarehouse"));
         }
 
@@ -118,7 +70,7 @@ namespace Tests
             Assert.Equal("|0", 框(f, "txtWarehouse") + "|" + 行数(f));
             Assert.Contains("RK000002", 框(f, "txtNote"));
             界面.点(f, "btnTool4");
-            Assert.False(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.False(新增中(f));
             Assert.Equal("D1|2", 框(f, "txtWarehouse") + "|" + 行数(f));
         }
 
@@ -129,23 +81,17 @@ namespace Tests
             界面.取<ComboBox>(f, "cboCustomer").SelectedIndex = 0;
             界面.取<ComboBox>(f, "cboFrom").SelectedIndex = 0;
             界面.取<TextBox>(f, "txtWarehouse").Text = "D9";
-            界面.应答(d =>
-            {
-                界面.取<ListBox>(d, "lst项目").SelectedIndex = 1;
-                界面.点(d, "btn确定");
-            });
-            界面.点(f, "btnSelectSupplier");
-            录入(f, 0, "2", "3");
-            录入(f, 1, "1", "0.5");
-            Assert.Equal("3|6.5", 框(f, "txtQuantity") + "|" + 框(f, "txtOrderNo"));
-            Assert.True(可用(f, "btnFind"));
+            选往来单位(f, "btnSelectSupplier", 1);
+            录入(f, "btnSmartEntry", 0, "2", "3");
+            录入(f, "btnSmartEntry", 1, "1", "0.5");
+            Assert.Equal("3|6.5", 框(f, "txtQuantity", "txtOrderNo"));
             界面.点(f, "btnFind");
-            Assert.False(界面.取<bool>(f, "AyydIIhSud") || 可用(f, "btnFind"));
+            Assert.False(新增中(f) || 可用(f, "btnFind"));
             f.Close();
 
             查看入库单据 g = 打开();
-            Assert.Equal("甲库|张三|乙厂|D9|2|3|6.5", string.Join("|", 框(g, "cboCustomer"), 框(g, "cboFrom"), 框(g, "txtSupplier"),
-                框(g, "txtWarehouse"), 行数(g), 框(g, "txtQuantity"), 框(g, "txtOrderNo")));
+            Assert.Equal("甲库|张三|乙厂|D9|3|6.5", 框(g, "cboCustomer", "cboFrom", "txtSupplier", "txtWarehouse", "txtQuantity", "txtOrderNo"));
+            Assert.Equal(2, 行数(g));
             Assert.Equal("测试员", 界面.查("Select 制单人 From 入库单"));
         }
 
@@ -158,7 +104,7 @@ namespace Tests
             Assert.True(可用(f, "btnFind") && 可用(f, "btnTool4"));
             界面.取<ListView>(f, "lvItems").SelectedIndices.Add(0);
             界面.点(f, "btnDeleteRow");
-            Assert.Equal("3|12", 框(f, "txtQuantity") + "|" + 框(f, "txtOrderNo"));
+            Assert.Equal("3|12", 框(f, "txtQuantity", "txtOrderNo"));
             界面.点(f, "btnFind");
             Assert.Equal("新备注", 界面.查("Select 备注 From 入库单 Where ID=1"));
             Assert.Equal(2, 界面.查("Select 品名ID From 入库明细 Where 入库单ID=1"));
@@ -177,10 +123,10 @@ namespace Tests
             界面.点(f, "btnFind2");
             Assert.Equal(0L, 界面.查("Select Count(*) From 入库单"));
             Assert.Equal(0L, 界面.查("Select Count(*) From 入库明细"));
-            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.True(新增中(f));
             // 删掉的单据不会被取消恢复
             界面.点(f, "btnTool4");
-            Assert.True(界面.取<bool>(f, "AyydIIhSud"));
+            Assert.True(新增中(f));
         }
 
         [Fact]

@@ -10,6 +10,7 @@ namespace dratalin.框架
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.单据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.入库单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.出库单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PB5pkPb08P = new System.Windows.Forms.ComboBox();
             this.mXDpR5FZXJ = new System.Windows.Forms.TextBox();
             this.btn查询 = new System.Windows.Forms.Button();
@@ -45,12 +46,15 @@ namespace dratalin.框架
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.单据ToolStripMenuItem });
             this.menuStrip1.Name = "menuStrip1";
             this.单据ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.入库单ToolStripMenuItem});
+            this.入库单ToolStripMenuItem, this.出库单ToolStripMenuItem});
             this.单据ToolStripMenuItem.Name = "单据ToolStripMenuItem";
             this.单据ToolStripMenuItem.Text = "单据";
             this.入库单ToolStripMenuItem.Name = "入库单ToolStripMenuItem";
             this.入库单ToolStripMenuItem.Text = "入库单";
             this.入库单ToolStripMenuItem.Click += new System.EventHandler(this.入库单ToolStripMenuItem_Click);
+            this.出库单ToolStripMenuItem.Name = "出库单ToolStripMenuItem";
+            this.出库单ToolStripMenuItem.Text = "出库单";
+            this.出库单ToolStripMenuItem.Click += new System.EventHandler(this.出库单ToolStripMenuItem_Click);
             // 
             // PB5pkPb08P
             // 
@@ -232,6 +236,7 @@ namespace dratalin.框架
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 单据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 入库单ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 出库单ToolStripMenuItem;
         private System.Windows.Forms.ComboBox PB5pkPb08P;
         private System.Windows.Forms.TextBox mXDpR5FZXJ;
         private System.Windows.Forms.Button btn查询;

@@ -25,6 +25,12 @@ namespace dratalin.框架
             new 查看入库单据(DbManage.DBManage.Get最新单据ID(SysInfo.单据类型.入库单)).Show(this);
         }
 
+        // 打开最新的出库单，没有时新增
+        private void 出库单ToolStripMenuItem_Click(object e, EventArgs g)
+        {
+            new 查看出库单据(DbManage.DBManage.Get最新单据ID(SysInfo.单据类型.出库单)).Show(this);
+        }
+
         private void 采购登记修改ToolStripMenuItem_Click(object e, EventArgs g)
         {
             if (fktpVK45XJ.SelectedIndices.Count == 0) return;

@@ -10,6 +10,31 @@ namespace dratalin.数据管理
     public partial class DbManage
     {
         /// <summary>
+        /// 按 info.ID 读取出库单，明细（结构_出库明细）放在 Tag；找不到时为 false。
+        /// </summary>
+        public bool Get出库单(结构_出库单 info)
+        {
+            System.Collections.ArrayList list = new System.Collections.ArrayList();
+            查询("Select " + 单据列 + ", [客户ID], [出库类型ID] From [出库单] Where [ID]=?", list, r =>
+            {
+                读单据(r, info);
+                info.客户ID = (int)r[13];
+                info.出库类型ID = (int)r[14];
+                return info;
+            }, info.ID);
+            if (list.Count == 0)
+                return false;
+            info.Tag = new System.Collections.ArrayList();
+            return 查询("Select [品名ID], [数量], [单价], [备注] From [出库明细] Where [出库单ID]=? Order By [ID]", info.Tag, r =>
+            {
+                结构_出库明细 item = new 结构_出库明细();
+                读明细(r, item);
+                item.出库单ID = info.ID;
+                return item;
+            }, info.ID);
+        }
+
+        /// <summary>
         /// 添加出库单
         /// </summary>
         public bool 添加_出库单(结构_出库单 info)

@@ -86,7 +86,6 @@ namespace dratalin.统计管理
             this.textBoxInfo.Size = new System.Drawing.Size(100, 15);
             this.textBoxInfo.TabIndex = 43;
             this.textBoxInfo.WordWrap = false;
-            this.textBoxInfo.DoubleClick += new System.EventHandler(this.textBoxInfo_DoubleClick);
 
             this.groupBoxFilter.Controls.Add(this.buttonSelectGoods);
             this.groupBoxFilter.Controls.Add(this.dateTimePickerDate);
@@ -117,13 +116,13 @@ namespace dratalin.统计管理
             this.buttonSelectGoods.TabIndex = 6;
             this.buttonSelectGoods.Text = "buttonSelectGoods";
             this.buttonSelectGoods.UseVisualStyleBackColor = true;
-            this.buttonSelectGoods.Click += new System.EventHandler(this.buttonSelectGoods_Click);
+            this.buttonSelectGoods.Click += new System.EventHandler(this.SelectCustomerButton_Click);
 
             this.dateTimePickerDate.Location = new System.Drawing.Point(55, 15);
             this.dateTimePickerDate.Name = "dateTimePickerDate";
             this.dateTimePickerDate.Size = new System.Drawing.Size(109, 21);
             this.dateTimePickerDate.TabIndex = 5;
-            this.dateTimePickerDate.ValueChanged += new System.EventHandler(this.dateTimePickerDate_ValueChanged);
+            this.dateTimePickerDate.ValueChanged += new System.EventHandler(this.Field_Changed);
 
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(173, 68);
@@ -166,7 +165,7 @@ namespace dratalin.统计管理
             this.comboBoxInvoice.Name = "comboBoxInvoice";
             this.comboBoxInvoice.Size = new System.Drawing.Size(121, 20);
             this.comboBoxInvoice.TabIndex = 0;
-            this.comboBoxInvoice.SelectedIndexChanged += new System.EventHandler(this.comboBoxInvoice_SelectedIndexChanged);
+            this.comboBoxInvoice.SelectedIndexChanged += new System.EventHandler(this.Field_Changed);
 
             this.labelInvoice.AutoSize = true;
             this.labelInvoice.Location = new System.Drawing.Point(391, 44);
@@ -181,7 +180,7 @@ namespace dratalin.统计管理
             this.comboBoxSalesman.Name = "comboBoxSalesman";
             this.comboBoxSalesman.Size = new System.Drawing.Size(109, 20);
             this.comboBoxSalesman.TabIndex = 0;
-            this.comboBoxSalesman.SelectedIndexChanged += new System.EventHandler(this.comboBoxSalesman_SelectedIndexChanged);
+            this.comboBoxSalesman.SelectedIndexChanged += new System.EventHandler(this.Field_Changed);
 
             this.labelSalesman.AutoSize = true;
             this.labelSalesman.Location = new System.Drawing.Point(13, 44);
@@ -196,7 +195,7 @@ namespace dratalin.统计管理
             this.comboBoxWarehouse.Name = "comboBoxWarehouse";
             this.comboBoxWarehouse.Size = new System.Drawing.Size(121, 20);
             this.comboBoxWarehouse.TabIndex = 0;
-            this.comboBoxWarehouse.SelectedIndexChanged += new System.EventHandler(this.comboBoxWarehouse_SelectedIndexChanged);
+            this.comboBoxWarehouse.SelectedIndexChanged += new System.EventHandler(this.Field_Changed);
 
             this.comboBoxNo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNo.FormattingEnabled = true;
@@ -204,7 +203,7 @@ namespace dratalin.统计管理
             this.comboBoxNo.Name = "comboBoxNo";
             this.comboBoxNo.Size = new System.Drawing.Size(136, 20);
             this.comboBoxNo.TabIndex = 0;
-            this.comboBoxNo.SelectedIndexChanged += new System.EventHandler(this.comboBoxNo_SelectedIndexChanged);
+            this.comboBoxNo.SelectedIndexChanged += new System.EventHandler(this.Field_Changed);
 
             this.labelDate.AutoSize = true;
             this.labelDate.Location = new System.Drawing.Point(13, 19);
@@ -217,13 +216,13 @@ namespace dratalin.统计管理
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(340, 21);
             this.textBox1.TabIndex = 3;
-            this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBox1.TextChanged += new System.EventHandler(this.Field_Changed);
 
             this.textBoxRemark.Location = new System.Drawing.Point(55, 64);
             this.textBoxRemark.Name = "textBoxRemark";
             this.textBoxRemark.Size = new System.Drawing.Size(109, 21);
             this.textBoxRemark.TabIndex = 3;
-            this.textBoxRemark.TextChanged += new System.EventHandler(this.textBoxRemark_TextChanged);
+            this.textBoxRemark.TextChanged += new System.EventHandler(this.Field_Changed);
 
             this.textBoxGoodsNo.BackColor = System.Drawing.SystemColors.Window;
             this.textBoxGoodsNo.Location = new System.Drawing.Point(228, 40);
@@ -231,7 +230,7 @@ namespace dratalin.统计管理
             this.textBoxGoodsNo.ReadOnly = true;
             this.textBoxGoodsNo.Size = new System.Drawing.Size(136, 21);
             this.textBoxGoodsNo.TabIndex = 3;
-            this.textBoxGoodsNo.TextChanged += new System.EventHandler(this.textBoxGoodsNo_TextChanged);
+            this.textBoxGoodsNo.TextChanged += new System.EventHandler(this.Field_Changed);
 
             this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button1.Location = new System.Drawing.Point(434, 4);
@@ -240,7 +239,6 @@ namespace dratalin.统计管理
             this.button1.TabIndex = 38;
             this.button1.Text = "button1";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
 
             this.buttonCustomer.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonCustomer.Location = new System.Drawing.Point(201, 4);
@@ -249,7 +247,7 @@ namespace dratalin.统计管理
             this.buttonCustomer.TabIndex = 37;
             this.buttonCustomer.Text = "客户";
             this.buttonCustomer.UseVisualStyleBackColor = true;
-            this.buttonCustomer.Click += new System.EventHandler(this.Button_cus);
+            this.buttonCustomer.Click += new System.EventHandler(this.AuditButton_Click);
 
             this.buttonAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonAdd.Location = new System.Drawing.Point(362, 4);
@@ -258,7 +256,7 @@ namespace dratalin.统计管理
             this.buttonAdd.TabIndex = 39;
             this.buttonAdd.Text = "新 增";
             this.buttonAdd.UseVisualStyleBackColor = true;
-            this.buttonAdd.Click += new System.EventHandler(this.Button_Add);
+            this.buttonAdd.Click += new System.EventHandler(this.NewButton_Click);
 
             this.buttonSearch.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonSearch.Location = new System.Drawing.Point(303, 4);
@@ -267,7 +265,6 @@ namespace dratalin.统计管理
             this.buttonSearch.TabIndex = 41;
             this.buttonSearch.Text = "查 询";
             this.buttonSearch.UseVisualStyleBackColor = true;
-            this.buttonSearch.Click += new System.EventHandler(this.Button_Search);
 
             this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button2.Location = new System.Drawing.Point(258, 4);
@@ -276,7 +273,6 @@ namespace dratalin.统计管理
             this.button2.TabIndex = 40;
             this.button2.Text = "button2";
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
 
             this.buttonSearchDanNo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonSearchDanNo.Location = new System.Drawing.Point(157, 4);
@@ -285,7 +281,7 @@ namespace dratalin.统计管理
             this.buttonSearchDanNo.TabIndex = 35;
             this.buttonSearchDanNo.Text = "单号";
             this.buttonSearchDanNo.UseVisualStyleBackColor = true;
-            this.buttonSearchDanNo.Click += new System.EventHandler(this.Search_DanNO);
+            this.buttonSearchDanNo.Click += new System.EventHandler(this.CancelButton_Click);
 
             this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button3.Location = new System.Drawing.Point(98, 4);
@@ -294,7 +290,7 @@ namespace dratalin.统计管理
             this.button3.TabIndex = 36;
             this.button3.Text = "button3";
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.button3.Click += new System.EventHandler(this.DeleteButton_Click);
 
             this.buttonSearchNo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonSearchNo.Location = new System.Drawing.Point(8, 4);
@@ -303,7 +299,6 @@ namespace dratalin.统计管理
             this.buttonSearchNo.TabIndex = 34;
             this.buttonSearchNo.Text = "编号";
             this.buttonSearchNo.UseVisualStyleBackColor = true;
-            this.buttonSearchNo.Click += new System.EventHandler(this.Search_Click);
 
             this.buttonSearchDate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonSearchDate.Location = new System.Drawing.Point(53, 4);
@@ -312,7 +307,7 @@ namespace dratalin.统计管理
             this.buttonSearchDate.TabIndex = 33;
             this.buttonSearchDate.Text = "日期";
             this.buttonSearchDate.UseVisualStyleBackColor = true;
-            this.buttonSearchDate.Click += new System.EventHandler(this.Search_Date);
+            this.buttonSearchDate.Click += new System.EventHandler(this.SaveButton_Click);
 
             this.button4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button4.Location = new System.Drawing.Point(511, 128);
@@ -321,7 +316,7 @@ namespace dratalin.统计管理
             this.button4.TabIndex = 30;
             this.button4.Text = "button4";
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.button4.Click += new System.EventHandler(this.DeleteLineButton_Click);
 
             this.buttonEditRemark.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonEditRemark.Location = new System.Drawing.Point(398, 128);
@@ -330,7 +325,7 @@ namespace dratalin.统计管理
             this.buttonEditRemark.TabIndex = 31;
             this.buttonEditRemark.Text = "修改备注";
             this.buttonEditRemark.UseVisualStyleBackColor = true;
-            this.buttonEditRemark.Click += new System.EventHandler(this.SetCON_的备注);
+            this.buttonEditRemark.Click += new System.EventHandler(this.AddLineButton_Click);
 
             this.listViewBills.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
                 this.columnRemark,
@@ -350,9 +345,7 @@ namespace dratalin.统计管理
             this.listViewBills.TabIndex = 32;
             this.listViewBills.UseCompatibleStateImageBehavior = false;
             this.listViewBills.View = System.Windows.Forms.View.Details;
-            this.listViewBills.VirtualListSize = 1000;
             this.listViewBills.VirtualMode = true;
-            this.listViewBills.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listViewBills_MouseDoubleClick);
             this.listViewBills.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler(this.listViewBills_RetrieveVirtualItem);
 
             this.columnRemark.Text = "备注";
@@ -442,5 +435,51 @@ namespace dratalin.统计管理
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private System.Windows.Forms.TextBox textBoxInfo;
+        private System.Windows.Forms.GroupBox groupBoxFilter;
+        private System.Windows.Forms.Button buttonSelectGoods;
+        private System.Windows.Forms.DateTimePicker dateTimePickerDate;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelRemark;
+        private System.Windows.Forms.Label labelGoodsNo;
+        private System.Windows.Forms.Label labelWarehouse;
+        private System.Windows.Forms.Label labelNo;
+        private System.Windows.Forms.ComboBox comboBoxInvoice;
+        private System.Windows.Forms.Label labelInvoice;
+        private System.Windows.Forms.ComboBox comboBoxSalesman;
+        private System.Windows.Forms.Label labelSalesman;
+        private System.Windows.Forms.ComboBox comboBoxWarehouse;
+        private System.Windows.Forms.ComboBox comboBoxNo;
+        private System.Windows.Forms.Label labelDate;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBoxRemark;
+        private System.Windows.Forms.TextBox textBoxGoodsNo;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonCustomer;
+        private System.Windows.Forms.Button buttonAdd;
+        private System.Windows.Forms.Button buttonSearch;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button buttonSearchDanNo;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button buttonSearchNo;
+        private System.Windows.Forms.Button buttonSearchDate;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button buttonEditRemark;
+        private System.Windows.Forms.ListView listViewBills;
+        private System.Windows.Forms.ColumnHeader columnRemark;
+        private System.Windows.Forms.ColumnHeader columnItem;
+        private System.Windows.Forms.ColumnHeader columnDanNoTo;
+        private System.Windows.Forms.ColumnHeader columnDanNoFrom;
+        private System.Windows.Forms.ColumnHeader columnCost;
+        private System.Windows.Forms.ColumnHeader columnKinds;
+        private System.Windows.Forms.ColumnHeader columnAmount;
+        private System.Windows.Forms.ColumnHeader columnQuantity;
+        private System.Windows.Forms.Label labelStat2;
+        private System.Windows.Forms.Label labelStat1;
+        private System.Windows.Forms.TextBox textBoxStat2;
+        private System.Windows.Forms.TextBox textBoxStat1;
     }
 }

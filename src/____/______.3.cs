@@ -10,6 +10,54 @@ namespace dratalin.统计管理
     /// </summary>
     public partial class 查看出库单据 : Form
     {
+        #region 成员
+        private int 记录ID;                          // 要打开的出库单ID
+        private 数据管理.结构_出库单 g5Ec7XiJWg;      // 当前单据
+        private 数据管理.结构_出库单 aJicCn1DNH;      // 新增前的单据，取消时恢复
+        private bool liJcoG9sOk;                     // 正在新增
+        private DateTime Mjrc5b9y0d;                 // 当前单据的制单时间
+        private ArrayList m_listVirtual = new ArrayList();   // 明细，虚拟列表按下标取行
+
+        public 查看出库单据(int id)
+        {
+            InitializeComponent();
+            记录ID = id;
+        }
+
+        /// <summary>
+        /// 填好查找框后显示该出库单；找不到时转为新增。
+        /// </summary>
+        private void 查看出库单据_Load(object e, System.EventArgs g)
+        {
+            单据共用.填充查找框(this.comboBoxWarehouse, this.comboBoxNo, this.comboBoxInvoice, this.comboBoxSalesman);
+            数据管理.结构_出库单 a = new 数据管理.结构_出库单();
+            a.ID = this.记录ID;
+            if (!dratalin.数据管理.DbManage.DBManage.Get出库单(a))
+            {
+                this.NewButton_Click(e, g);
+                return;
+            }
+            this.Fill(a);
+            KBlBdJ4Oav(this.g5Ec7XiJWg.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43498), this.g5Ec7XiJWg.制单人, this.g5Ec7XiJWg.制单时间, "", DateTime.Now);
+        }
+
+        // 信息框：编号、状态、制单、审核
+        private void KBlBdJ4Oav(string 编号, string 状态, string 制单人, DateTime 制单时间, string 审核人, DateTime 审核时间)
+        {
+            this.textBoxInfo.Text = 单据共用.信息(编号, 状态, 制单人, 制单时间, 审核人, 审核时间);
+        }
+
+        // 明细合计
+        private void gHuBVtvwx9()
+        {
+            单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
+        }
+
+        private void listViewBills_RetrieveVirtualItem(object e, RetrieveVirtualItemEventArgs g)
+        {
+            g.Item = 单据共用.明细行(g.ItemIndex, (数据管理.结构_明细)this.m_listVirtual[g.ItemIndex]);
+        }
+        #endregion
 
         #region 添加代码
         /// <summary>
@@ -18,39 +66,39 @@ namespace dratalin.统计管理
         /// </summary>
         private void Fill(数据管理.结构_出库单 a)
         {
-            this.a2PBT243gm.Value = a.日期;
+            this.dateTimePickerDate.Value = a.日期;
 
             // Each lookup box is matched by ID against its loaded items. If no item matches, the
             // box keeps whatever was selected before.
-            foreach (数据管理.结构_仓库 X in this.KHuBIwKpjJ.Items)
+            foreach (数据管理.结构_仓库 X in this.comboBoxWarehouse.Items)
             {
                 if (X.ID == a.仓库ID)
                 {
-                    this.KHuBIwKpjJ.SelectedItem = X;
+                    this.comboBoxWarehouse.SelectedItem = X;
                     break;
                 }
             }
-            foreach (数据管理.结构_部门 h in this.dwiBhSZFfD.Items)
+            foreach (数据管理.结构_部门 h in this.comboBoxNo.Items)
             {
                 if (h.ID == a.部门ID)
                 {
-                    this.dwiBhSZFfD.SelectedItem = h;
+                    this.comboBoxNo.SelectedItem = h;
                     break;
                 }
             }
-            foreach (数据管理.结构_出入库类型 h in this.QlgBDNkW2Y.Items)
+            foreach (数据管理.结构_出入库类型 h in this.comboBoxInvoice.Items)
             {
                 if (h.ID == a.出库类型ID)
                 {
-                    this.QlgBDNkW2Y.SelectedItem = h;
+                    this.comboBoxInvoice.SelectedItem = h;
                     break;
                 }
             }
-            foreach (数据管理.结构_员工 h in this.xxuBApXUt3.Items)
+            foreach (数据管理.结构_员工 h in this.comboBoxSalesman.Items)
             {
                 if (h.ID == a.经手人ID)
                 {
-                    this.xxuBApXUt3.SelectedItem = h;
+                    this.comboBoxSalesman.SelectedItem = h;
                     break;
                 }
             }
@@ -61,11 +109,11 @@ namespace dratalin.统计管理
             i.ID = a.客户ID;
             if (dratalin.数据管理.DbManage.DBManage.Get往来单位(i))
             {
-                this.JNmB8Cv6jB.Tag = i;
-                this.JNmB8Cv6jB.Text = i.单位名称;
+                this.textBoxGoodsNo.Tag = i;
+                this.textBoxGoodsNo.Text = i.单位名称;
             }
-            this.jp3B9WIQvA.Text = a.单号;
-            this.lhyBL4AE66.Text = a.备注;
+            this.textBox1.Text = a.单号;
+            this.textBoxRemark.Text = a.备注;
 
             this.m_listVirtual.Clear();
             // Tag holds the slip's item lines as an ArrayList. Lines whose product can no longer
@@ -86,36 +134,36 @@ namespace dratalin.统计管理
             }
             // The virtual list view must get its size from m_listVirtual after the list is
             // rebuilt, or it would ask for rows that no longer exist.
-            this.jDbcUi73uF.VirtualListSize = this.m_listVirtual.Count;
-            this.jDbcUi73uF.Refresh();
+            this.listViewBills.VirtualListSize = this.m_listVirtual.Count;
+            this.listViewBills.Refresh();
 
             this.Mjrc5b9y0d = a.制单时间;
             // Everything is enabled first, then some controls are switched off depending on audit
             // state, so no state left over from an earlier slip remains.
             this.EnableControls();
-            this.nOEcfinadc.Enabled = false;
-            this.hTMBz6p367.Enabled = false;
+            this.buttonSearchDate.Enabled = false;
+            this.buttonSearchDanNo.Enabled = false;
             // An empty auditor name means the slip is not audited. A non-empty name locks every
             // editing control.
             if (a.审核人.Length <= 0)
             {
-                this.JvgBvcJMKR.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
+                this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
             }
             else
             {
-                this.DBrcygvlFn.Enabled = false;
-                this.iHmcpApPdQ.Enabled = false;
-                this.hB1cMlEPvx.Enabled = false;
-                this.a2PBT243gm.Enabled = false;
-                this.KHuBIwKpjJ.Enabled = false;
-                this.dwiBhSZFfD.Enabled = false;
-                this.QlgBDNkW2Y.Enabled = false;
-                this.VKdB4Gmybv.Enabled = false;
-                this.xxuBApXUt3.Enabled = false;
-                this.jp3B9WIQvA.Enabled = false;
-                this.JNmB8Cv6jB.Enabled = false;
-                this.lhyBL4AE66.Enabled = false;
-                this.JvgBvcJMKR.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43506);
+                this.button3.Enabled = false;
+                this.buttonEditRemark.Enabled = false;
+                this.button4.Enabled = false;
+                this.dateTimePickerDate.Enabled = false;
+                this.comboBoxWarehouse.Enabled = false;
+                this.comboBoxNo.Enabled = false;
+                this.comboBoxInvoice.Enabled = false;
+                this.buttonSelectGoods.Enabled = false;
+                this.comboBoxSalesman.Enabled = false;
+                this.textBox1.Enabled = false;
+                this.textBoxGoodsNo.Enabled = false;
+                this.textBoxRemark.Enabled = false;
+                this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43506);
             }
             this.liJcoG9sOk = false;
             // A clone is stored so later edits in the form do not change the caller's object.
@@ -126,26 +174,26 @@ namespace dratalin.统计管理
         #region 自动代码
         private void EnableControls()
         {
-            this.Vy2cqs7tWN.Enabled = true;
-            this.nOEcfinadc.Enabled = true;
-            this.DBrcygvlFn.Enabled = true;
-            this.hTMBz6p367.Enabled = true;
-            this.JvgBvcJMKR.Enabled = true;
-            this.xl5B2EYKqW.Enabled = true;
-            this.nWaB0AHyY3.Enabled = true;
-            this.XMhBKM5TP6.Enabled = true;
-            this.UlQBa8I7HI.Enabled = true;
-            this.iHmcpApPdQ.Enabled = true;
-            this.hB1cMlEPvx.Enabled = true;
-            this.a2PBT243gm.Enabled = true;
-            this.KHuBIwKpjJ.Enabled = true;
-            this.dwiBhSZFfD.Enabled = true;
-            this.QlgBDNkW2Y.Enabled = true;
-            this.JNmB8Cv6jB.Enabled = true;
-            this.VKdB4Gmybv.Enabled = true;
-            this.xxuBApXUt3.Enabled = true;
-            this.jp3B9WIQvA.Enabled = true;
-            this.lhyBL4AE66.Enabled = true;
+            this.buttonAdd.Enabled = true;
+            this.buttonSearchDate.Enabled = true;
+            this.button3.Enabled = true;
+            this.buttonSearchDanNo.Enabled = true;
+            this.buttonCustomer.Enabled = true;
+            this.button2.Enabled = true;
+            this.buttonSearch.Enabled = true;
+            this.buttonSearchNo.Enabled = true;
+            this.button1.Enabled = true;
+            this.buttonEditRemark.Enabled = true;
+            this.button4.Enabled = true;
+            this.dateTimePickerDate.Enabled = true;
+            this.comboBoxWarehouse.Enabled = true;
+            this.comboBoxNo.Enabled = true;
+            this.comboBoxInvoice.Enabled = true;
+            this.textBoxGoodsNo.Enabled = true;
+            this.buttonSelectGoods.Enabled = true;
+            this.comboBoxSalesman.Enabled = true;
+            this.textBox1.Enabled = true;
+            this.textBoxRemark.Enabled = true;
         }
 
         /// <summary>
@@ -155,27 +203,27 @@ namespace dratalin.统计管理
         private void NewButton_Click(object e, System.EventArgs g)
         {
             this.EnableControls();
-            this.Vy2cqs7tWN.Enabled = false;
-            this.DBrcygvlFn.Enabled = false;
-            this.JvgBvcJMKR.Enabled = false;
-            this.xl5B2EYKqW.Enabled = false;
-            this.nWaB0AHyY3.Enabled = false;
-            this.XMhBKM5TP6.Enabled = false;
-            this.JvgBvcJMKR.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
+            this.buttonAdd.Enabled = false;
+            this.button3.Enabled = false;
+            this.buttonCustomer.Enabled = false;
+            this.button2.Enabled = false;
+            this.buttonSearch.Enabled = false;
+            this.buttonSearchNo.Enabled = false;
+            this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
 
-            this.a2PBT243gm.Value = DateTime.Now;
-            this.KHuBIwKpjJ.SelectedIndex = -1;
-            this.dwiBhSZFfD.SelectedIndex = -1;
-            this.QlgBDNkW2Y.SelectedIndex = -1;
-            this.xxuBApXUt3.SelectedIndex = -1;
-            this.JNmB8Cv6jB.Tag = null;
-            this.JNmB8Cv6jB.Text = "";
-            this.jp3B9WIQvA.Text = "";
-            this.gfScOHNh2A.Text = "";
-            this.oGqc1Vw1Ip.Text = "";
-            this.a2PBT243gm.Value = DateTime.Now;
+            this.dateTimePickerDate.Value = DateTime.Now;
+            this.comboBoxWarehouse.SelectedIndex = -1;
+            this.comboBoxNo.SelectedIndex = -1;
+            this.comboBoxInvoice.SelectedIndex = -1;
+            this.comboBoxSalesman.SelectedIndex = -1;
+            this.textBoxGoodsNo.Tag = null;
+            this.textBoxGoodsNo.Text = "";
+            this.textBox1.Text = "";
+            this.textBoxStat2.Text = "";
+            this.textBoxStat1.Text = "";
+            this.dateTimePickerDate.Value = DateTime.Now;
             this.m_listVirtual.Clear();
-            this.jDbcUi73uF.VirtualListSize = 0;
+            this.listViewBills.VirtualListSize = 0;
 
             // The previous slip is remembered only when there was one, so an earlier saved one is
             // not overwritten with null.
@@ -214,6 +262,92 @@ namespace dratalin.统计管理
             }
             this.Fill(this.g5Ec7XiJWg);
             KBlBdJ4Oav(this.g5Ec7XiJWg.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43498), this.g5Ec7XiJWg.制单人, this.g5Ec7XiJWg.制单时间, "", DateTime.Now);
+        }
+
+        /// <summary>
+        /// Any edit turns save and cancel on.
+        /// </summary>
+        private void Field_Changed(object e, System.EventArgs g)
+        {
+            this.buttonSearchDate.Enabled = true;
+            this.buttonSearchDanNo.Enabled = true;
+        }
+
+        /// <summary>
+        /// Stores the fields and lines: a new slip is added, a shown one updated; then shows it.
+        /// </summary>
+        private void SaveButton_Click(object e, System.EventArgs g)
+        {
+            this.g5Ec7XiJWg.日期 = this.dateTimePickerDate.Value;
+            this.g5Ec7XiJWg.仓库ID = 数据管理.结构_基础资料.取ID(this.comboBoxWarehouse.SelectedItem);
+            this.g5Ec7XiJWg.部门ID = 数据管理.结构_基础资料.取ID(this.comboBoxNo.SelectedItem);
+            this.g5Ec7XiJWg.出库类型ID = 数据管理.结构_基础资料.取ID(this.comboBoxInvoice.SelectedItem);
+            this.g5Ec7XiJWg.经手人ID = 数据管理.结构_基础资料.取ID(this.comboBoxSalesman.SelectedItem);
+            this.g5Ec7XiJWg.客户ID = this.textBoxGoodsNo.Tag == null ? 0 : ((数据管理.结构_往来单位)this.textBoxGoodsNo.Tag).ID;
+            this.g5Ec7XiJWg.单号 = this.textBox1.Text;
+            this.g5Ec7XiJWg.备注 = this.textBoxRemark.Text;
+            this.g5Ec7XiJWg.Tag = new ArrayList(this.m_listVirtual);
+
+            bool ok = this.liJcoG9sOk ? DbManage.DBManage.添加_出库单(this.g5Ec7XiJWg) : DbManage.DBManage.修改_出库单(this.g5Ec7XiJWg);
+            if (ok)
+                this.Fill(this.g5Ec7XiJWg);
+        }
+
+        /// <summary>
+        /// Deletes the slip after asking, then starts a blank one, as Cancel does with nothing remembered.
+        /// </summary>
+        private void DeleteButton_Click(object e, System.EventArgs g)
+        {
+            if (MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            if (!DbManage.DBManage.删除_出库单(this.g5Ec7XiJWg.ID))
+                return;
+            this.aJicCn1DNH = null;
+            this.g5Ec7XiJWg = null;
+            this.NewButton_Click(e, g);
+        }
+
+        /// <summary>
+        /// Audits an unaudited slip or undoes the audit, stores it and shows it.
+        /// </summary>
+        private void AuditButton_Click(object e, System.EventArgs g)
+        {
+            单据共用.切换审核(this.g5Ec7XiJWg);
+            if (DbManage.DBManage.修改_出库单(this.g5Ec7XiJWg))
+                this.Fill(this.g5Ec7XiJWg);
+        }
+
+        private void AddLineButton_Click(object e, System.EventArgs g)
+        {
+            数据管理.结构_出库明细 item = new 数据管理.结构_出库明细();
+            if (!选择对话框.录入明细(item))
+                return;
+            this.m_listVirtual.Add(item);
+            this.LinesChanged();
+        }
+
+        private void DeleteLineButton_Click(object e, System.EventArgs g)
+        {
+            单据共用.删除选中行(this.listViewBills, this.m_listVirtual);
+            this.LinesChanged();
+        }
+
+        // After a line is added or removed: redraw the list and totals, and turn save on.
+        private void LinesChanged()
+        {
+            this.listViewBills.VirtualListSize = this.m_listVirtual.Count;
+            this.listViewBills.Refresh();
+            gHuBVtvwx9();
+            this.buttonSearchDate.Enabled = true;
+        }
+
+        private void SelectCustomerButton_Click(object e, System.EventArgs g)
+        {
+            数据管理.结构_往来单位 i = 选择对话框.选往来单位();
+            if (i == null)
+                return;
+            this.textBoxGoodsNo.Tag = i;
+            this.textBoxGoodsNo.Text = i.单位名称;
         }
         #endregion
     }

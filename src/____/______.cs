@@ -43,7 +43,6 @@ namespace dratalin.统计管理
         }
         #endregion
 
-
         //按记录ID 读取单据   找不到时转为新增
         private void LoadRecord()
         {
