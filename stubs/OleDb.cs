@@ -29,8 +29,6 @@ namespace System.Data.OleDb
 
         public void Open() { 连接.Open(); }
 
-        public void Close() { 连接.Close(); }
-
         public OleDbCommand CreateCommand() { return new OleDbCommand { Connection = this }; }
 
         public OleDbTransaction BeginTransaction() { return new OleDbTransaction(连接.BeginTransaction()); }
