@@ -93,6 +93,7 @@ namespace Tests
             Assert.Equal("甲库|张三|乙厂|D9|3|6.5", 框(g, "cboCustomer", "cboFrom", "txtSupplier", "txtWarehouse", "txtQuantity", "txtOrderNo"));
             Assert.Equal(2, 行数(g));
             Assert.Equal("测试员", 界面.查("Select 制单人 From 入库单"));
+            Assert.Equal("6.5|2", 界面.查("Select 总计金额 || '|' || 笔数 From 入库单"));
         }
 
         [Fact]

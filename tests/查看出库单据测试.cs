@@ -92,6 +92,7 @@ namespace Tests
             Assert.Equal("乙库|采购入库|乙厂|C9|5|9", 框(g, "comboBoxWarehouse", "comboBoxInvoice", "textBoxGoodsNo", "textBox1", "textBoxStat2", "textBoxStat1"));
             Assert.Equal("1|螺母|M4|4|2||8|", 列表行(g, "listViewBills", 0));
             Assert.Equal("测试员", 界面.查("Select 制单人 From 出库单"));
+            Assert.Equal("9.0|2", 界面.查("Select 总计金额 || '|' || 笔数 From 出库单"));
         }
 
         [Fact]

@@ -287,6 +287,8 @@ namespace dratalin.统计管理
             this.g5Ec7XiJWg.单号 = this.textBox1.Text;
             this.g5Ec7XiJWg.备注 = this.textBoxRemark.Text;
             this.g5Ec7XiJWg.Tag = new ArrayList(this.m_listVirtual);
+            this.g5Ec7XiJWg.笔数 = this.m_listVirtual.Count;
+            this.g5Ec7XiJWg.总计金额 = 单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
 
             bool ok = this.liJcoG9sOk ? DbManage.DBManage.添加_出库单(this.g5Ec7XiJWg) : DbManage.DBManage.修改_出库单(this.g5Ec7XiJWg);
             if (ok)

@@ -307,6 +307,8 @@ namespace dratalin.统计管理
             PmndhB2iY4.单号 = txtWarehouse.Text;
             PmndhB2iY4.备注 = txtRemark.Text;
             PmndhB2iY4.Tag = new System.Collections.ArrayList(m_listVirtual);
+            PmndhB2iY4.笔数 = m_listVirtual.Count;
+            PmndhB2iY4.总计金额 = 单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
 
             bool 成功 = AyydIIhSud ? 数据管理.DbManage.DBManage.添加_入库单(PmndhB2iY4) : 数据管理.DbManage.DBManage.修改_入库单(PmndhB2iY4);
             if (成功)
