@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using dratalin.统计管理;
 using Xunit;
@@ -142,6 +145,27 @@ namespace Tests
             Assert.Equal("", 界面.查("Select 审核人 From 入库单 Where ID=1"));
             Assert.True(可用(f, "dtpDate") && 可用(f, "btnFind2"));
             Assert.Equal(2L, 界面.查("Select Count(*) From 入库明细 Where 入库单ID=1"));
+        }
+
+        [Fact]
+        public void 打印显示的单据()
+        {
+            存一张("");
+            查看入库单据 f = 打开();
+            string 目录 = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            Directory.CreateDirectory(目录);
+            string[] 原有 = Directory.GetFiles(目录);
+            界面.点(f, "btnPrint");
+            // CUPS 收到打印任务后才转成 PDF，等它出现
+            string 文本 = "";
+            for (int i = 0; i < 300 && !文本.Contains("螺母"); i++)
+            {
+                Thread.Sleep(100);
+                foreach (string 文件 in Directory.GetFiles(目录).Except(原有))
+                    文本 = 界面.PDF文本(文件);
+            }
+            Assert.Contains("RK000001", 文本);
+            Assert.Contains("螺母", 文本);
         }
 
         [Fact]

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using dratalin.统计管理;
 using Xunit;
@@ -35,6 +37,26 @@ namespace Tests
             Assert.Contains("CK000001", 框(f, "textBoxInfo"));
             Assert.False(可用(f, "buttonSearchDate") || 可用(f, "buttonSearchDanNo"));
             Assert.True(可用(f, "button3") && 可用(f, "buttonEditRemark") && 可用(f, "textBoxRemark"));
+        }
+
+        [Fact]
+        public void 双击某行导出PDF()
+        {
+            存一张("");
+            查看出库单据 f = 打开();
+            string 文件 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CK000001.pdf");
+            File.WriteAllText(文件, "旧文件");
+            ListView lv = 界面.取<ListView>(f, "listViewBills");
+            Action<int> 双击 = y => typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(lv, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, y, 0) });
+            // 双击空白处不导出
+            双击(lv.ClientSize.Height - 5);
+            Assert.Equal("旧文件", File.ReadAllText(文件));
+            双击(lv.GetItemRect(1).Y + 5);
+            string 文本 = 界面.PDF文本(文件);
+            File.Delete(文件);
+            Assert.Contains("CK000001", 文本);
+            Assert.Contains("螺母", 文本);
         }
 
         [Fact]

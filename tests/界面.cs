@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +77,17 @@ namespace Tests
                 }
             };
             t.Start();
+        }
+
+        // PDF 文件里的文字（pdftotext）
+        public static string PDF文本(string 文件)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + 文件 + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string 文本 = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return 文本;
+            }
         }
 
         // 没有应答的消息框（出错提示）过两秒关掉，测试随后因结果不符而失败，不会一直等下去

@@ -346,6 +346,7 @@ namespace dratalin.统计管理
             this.listViewBills.UseCompatibleStateImageBehavior = false;
             this.listViewBills.View = System.Windows.Forms.View.Details;
             this.listViewBills.VirtualMode = true;
+            this.listViewBills.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listViewBills_MouseDoubleClick);
             this.listViewBills.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler(this.listViewBills_RetrieveVirtualItem);
 
             this.columnRemark.Text = "备注";

@@ -1,7 +1,11 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Windows.Forms;
 using dratalin.数据管理;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
 
 namespace dratalin.统计管理
 {
@@ -350,6 +354,30 @@ namespace dratalin.统计管理
                 return;
             this.textBoxGoodsNo.Tag = i;
             this.textBoxGoodsNo.Text = i.单位名称;
+        }
+
+        /// <summary>
+        /// 双击某行：把显示的出库单导出为 编号.pdf，放在程序目录下（Data.mdb 旁），替换同名的旧文件。
+        /// </summary>
+        private void listViewBills_MouseDoubleClick(object e, MouseEventArgs g)
+        {
+            // 双击空白处没有行，不导出
+            if (this.listViewBills.GetItemAt(g.X, g.Y) == null)
+                return;
+            string[] 行 = 单据共用.输出行("出库单", "客户", this.g5Ec7XiJWg, this.m_listVirtual, this.dateTimePickerDate, this.textBox1, this.textBoxGoodsNo,
+                this.comboBoxWarehouse, this.comboBoxNo, this.comboBoxInvoice, this.comboBoxSalesman, this.textBoxRemark, this.textBoxStat2, this.textBoxStat1);
+            if (GlobalFontSettings.FontResolver == null)
+                GlobalFontSettings.FontResolver = new 单据字体();
+            XFont font = new XFont("宋体", 10);
+            const int 每页行数 = 45;
+            using (PdfDocument doc = new PdfDocument())
+            {
+                for (int i = 0; i < 行.Length; i += 每页行数)
+                    using (XGraphics gfx = XGraphics.FromPdfPage(doc.AddPage()))
+                        for (int j = i; j < 行.Length && j < i + 每页行数; j++)
+                            gfx.DrawString(行[j], font, XBrushes.Black, 50, 60 + (j - i) * 16);
+                doc.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, this.g5Ec7XiJWg.编号 + ".pdf"));
+            }
         }
         #endregion
     }

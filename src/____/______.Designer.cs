@@ -301,6 +301,7 @@ namespace dratalin.统计管理
             this.btnPrint.TabIndex = 25;
             this.btnPrint.Text = "       打印";
             this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnTool4
             // 

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace dratalin.统计管理
@@ -356,6 +358,24 @@ namespace dratalin.统计管理
             lvItems.Refresh();
             LKpdEumhKB();
             btnFind.Enabled = true;
+        }
+
+        // 打印显示的单据：默认打印机，不弹对话框；一页放不下时接着下一页
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            string[] 行 = 单据共用.输出行("入库单", "供货商", PmndhB2iY4, m_listVirtual, dtpDate, txtWarehouse, txtSupplier, cboCustomer, cboEnd, cboAdd, cboFrom, txtRemark, txtQuantity, txtOrderNo);
+            int n = 0;
+            using (PrintDocument doc = new PrintDocument())
+            {
+                doc.PrintPage += delegate (object o, PrintPageEventArgs p)
+                {
+                    float 行高 = Font.GetHeight(p.Graphics) * 1.5f;
+                    for (float y = p.MarginBounds.Top; n < 行.Length && y + 行高 <= p.MarginBounds.Bottom; y += 行高)
+                        p.Graphics.DrawString(行[n++], Font, Brushes.Black, p.MarginBounds.Left, y);
+                    p.HasMorePages = n < 行.Length;
+                };
+                doc.Print();
+            }
         }
 
         private void btnSelectSupplier_Click(object sender, EventArgs e)
