@@ -65,14 +65,16 @@ namespace Tests
         {
             界面.SQL("Insert Into GoodsInfo(ID, ClassID) Values (1, 7);"
                 + " Insert Into InMain(GoodsID, WarehouseID, Date, InSum, InValue) Values (7, 1, '2024-03-01', 10, 25), (7, 2, '2024-03-03', 4, 8), (8, 1, '2024-03-01', 1, 1);"
-                + " Insert Into SaleMain(GoodsID, WarehouseID, Date, SaleNum, St) Values (7, 1, '2024-03-02', 3, 9)");
+                + " Insert Into SaleMain(GoodsID, WarehouseID, Date, SaleNum, St) Values (7, 1, '2024-03-02', 3, 9);"
+                + " Insert Into OutMain(GoodsID, WarehouseID, Date, OutSum, OutValue) Values (7, 1, '2024-03-01', 1, 2)");
             ArrayList 全部 = new ArrayList();
             Assert.True(DbManage.DBManage.查询_存货明细(-1, 1, 全部));
             Assert.Equal(new[] { "1:2.5:10", "1:2:4", "2:3:3" },
                 全部.Cast<结构_库存明细>().Select(x => x.性质 + ":" + (x.入库单价 + x.出库单价) + ":" + (x.入库数量 + x.出库数量)));
             // 最早一笔之前没有出入库，合计为 NULL 时库存为 0
             Assert.Equal(0, ((结构_库存明细)全部[0]).库存数量);
-            Assert.Equal(10.0, ((结构_库存明细)全部[1]).库存单价);
+            // 此前入库 10 件 25 元，销货 3、出库 1：单价为入库均价，数量减去流出
+            Assert.Equal("2.5:6", ((结构_库存明细)全部[1]).库存单价 + ":" + ((结构_库存明细)全部[1]).库存数量);
 
             ArrayList 仓库1 = new ArrayList();
             Assert.True(DbManage.DBManage.查询_存货明细(1, 1, 仓库1));

@@ -68,13 +68,16 @@ namespace Tests
         public void 新增后取消回到原单据()
         {
             存一张("");
+            界面.SQL("Update 入库单 Set 部门ID=0");
             查看入库单据 f = 打开();
             界面.点(f, "btnTool1");
-            Assert.Equal("|0", 框(f, "txtWarehouse") + "|" + 行数(f));
+            Assert.Equal("||0", 框(f, "txtWarehouse", "txtRemark") + "|" + 行数(f));
             Assert.Contains("RK000002", 框(f, "txtNote"));
+            界面.取<ComboBox>(f, "cboEnd").SelectedIndex = 0;
             界面.点(f, "btnTool4");
             Assert.False(新增中(f));
-            Assert.Equal("D1|2", 框(f, "txtWarehouse") + "|" + 行数(f));
+            // 原单据没有部门：新增时选的部门不留下
+            Assert.Equal("D1||2", 框(f, "txtWarehouse", "cboEnd") + "|" + 行数(f));
         }
 
         [Fact]

@@ -86,13 +86,16 @@ namespace Tests
         public void 新增后取消回到原单据()
         {
             存一张("");
+            界面.SQL("Update 出库单 Set 部门ID=0");
             查看出库单据 f = 打开();
             界面.点(f, "buttonAdd");
             Assert.Equal("||0", 框(f, "textBox1", "textBoxGoodsNo") + "|" + 行数(f));
             Assert.Contains("CK000002", 框(f, "textBoxInfo"));
+            界面.取<ComboBox>(f, "comboBoxNo").SelectedIndex = 0;
             界面.点(f, "buttonSearchDanNo");
             Assert.False(新增中(f));
-            Assert.Equal("D1|甲厂|2", 框(f, "textBox1", "textBoxGoodsNo") + "|" + 行数(f));
+            // 原单据没有部门：新增时选的部门不留下
+            Assert.Equal("D1|甲厂||2", 框(f, "textBox1", "textBoxGoodsNo", "comboBoxNo") + "|" + 行数(f));
         }
 
         [Fact]

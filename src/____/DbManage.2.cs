@@ -90,15 +90,19 @@ namespace dratalin.数据管理
                               + ";";
                     cmd.CommandText = strSql;
                     sqlReader = (OleDbDataReader)cmd.ExecuteReader();
-                    // Only the first row of the union is read into temp.
-                    if (sqlReader.Read() && !(sqlReader[0] is DBNull))
+                    // 第一行入库合计定库存单价（入库均价）并加数量，销货、出库两行减数量；合计为 NULL 的行不计
+                    int 行 = 0, 数量 = 0;
+                    for (; sqlReader.Read(); 行++)
                     {
+                        if (sqlReader[0] is DBNull)
+                            continue;
                         object[] result = new object[2];
                         sqlReader.GetValues(result);
-                        int j = 0;
-                        temp.库存单价 = Math.Round((double)Convert.ToInt32(result[j++]));
-                        temp.库存数量 = Convert.ToInt32(result[j++]);
+                        if (行 == 0)
+                            temp.库存单价 = Math.Round(Convert.ToDouble(result[1]) / Convert.ToDouble(result[0]), 2);
+                        数量 += (行 == 0 ? 1 : -1) * Convert.ToInt32(result[0]);
                     }
+                    temp.库存数量 = 数量;
                     sqlReader.Close();
                 }   
                 return true;

@@ -73,7 +73,11 @@ namespace dratalin.统计管理
             this.dateTimePickerDate.Value = a.日期;
 
             // Each lookup box is matched by ID against its loaded items. If no item matches, the
-            // box keeps whatever was selected before.
+            // box stays empty: all four are cleared first.
+            this.comboBoxWarehouse.SelectedIndex = -1;
+            this.comboBoxNo.SelectedIndex = -1;
+            this.comboBoxInvoice.SelectedIndex = -1;
+            this.comboBoxSalesman.SelectedIndex = -1;
             foreach (数据管理.结构_仓库 X in this.comboBoxWarehouse.Items)
             {
                 if (X.ID == a.仓库ID)
@@ -107,14 +111,18 @@ namespace dratalin.统计管理
                 }
             }
 
-            // The customer is looked up by ID. If the lookup fails, the customer box keeps its
-            // previous Tag and Text.
+            // The customer is looked up by ID. If the lookup fails, the customer box is cleared.
             数据管理.结构_往来单位 i = new 数据管理.结构_往来单位();
             i.ID = a.客户ID;
             if (dratalin.数据管理.DbManage.DBManage.Get往来单位(i))
             {
                 this.textBoxGoodsNo.Tag = i;
                 this.textBoxGoodsNo.Text = i.单位名称;
+            }
+            else
+            {
+                this.textBoxGoodsNo.Tag = null;
+                this.textBoxGoodsNo.Text = "";
             }
             this.textBox1.Text = a.单号;
             this.textBoxRemark.Text = a.备注;
@@ -223,6 +231,7 @@ namespace dratalin.统计管理
             this.textBoxGoodsNo.Tag = null;
             this.textBoxGoodsNo.Text = "";
             this.textBox1.Text = "";
+            this.textBoxRemark.Text = "";
             this.textBoxStat2.Text = "";
             this.textBoxStat1.Text = "";
             this.dateTimePickerDate.Value = DateTime.Now;

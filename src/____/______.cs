@@ -72,10 +72,15 @@ namespace dratalin.统计管理
 
             dtpDate.Value = e.日期;
 
+            cboCustomer.SelectedIndex = -1;
+            cboEnd.SelectedIndex = -1;
+            cboAdd.SelectedIndex = -1;
+            cboFrom.SelectedIndex = -1;
+
             // 选取仓库
             foreach (数据管理.结构_仓库 ku in cboCustomer.Items)
             {
-                // If no warehouse matches, the earlier selection stays. The same applies to the
+                // If no warehouse matches, the box stays cleared (above). The same applies to the
                 // department, type and handler loops below.
                 if (ku.ID == e.仓库ID)
                 {
@@ -117,11 +122,16 @@ namespace dratalin.统计管理
             // 选取供货商
             partner = new 数据管理.结构_往来单位();
             partner.ID = e.供货商ID;
-            // If the supplier is not found, the supplier box keeps whatever it showed before.
+            // If the supplier is not found, the supplier box is cleared.
             if (数据管理.DbManage.DBManage.Get往来单位(partner))
             {
                 txtSupplier.Tag = partner;
                 txtSupplier.Text = partner.单位名称;
+            }
+            else
+            {
+                txtSupplier.Tag = null;
+                txtSupplier.Text = "";
             }
 
             txtWarehouse.Text = e.单号;
@@ -243,6 +253,7 @@ namespace dratalin.统计管理
             txtWarehouse.Text = "";
             txtQuantity.Text = "";
             txtOrderNo.Text = "";
+            txtRemark.Text = "";
             dtpDate.Value = System.DateTime.Now;
 
             m_listVirtual.Clear();  //将数据原先数据清零
