@@ -39,19 +39,17 @@ namespace dratalin.数据管理
         /// </summary>
         public bool 添加_出库单(结构_出库单 info)
         {
-            bool success;
-
             // When this flag is false, the method returns false before a transaction is opened.
-            if (!gaMqxZqbau)
+            if (!已打开)
             {
                 return false;
             }
 
-            OleDbTransaction trans = xPBqtoyxHj.BeginTransaction();
+            OleDbTransaction trans = 连接.BeginTransaction();
 
             try
             {
-                OleDbCommand myCmd = xPBqtoyxHj.CreateCommand();
+                OleDbCommand myCmd = 连接.CreateCommand();
                 myCmd.CommandType = CommandType.Text;
                 myCmd.Transaction = trans;
 
@@ -96,7 +94,7 @@ namespace dratalin.数据管理
 
                 // info.Tag must hold an ArrayList of 结构_出库明细. A null Tag throws, which the catch
                 // turns into a rollback. An empty list stores a slip with no lines.
-                foreach (结构_出库明细 item in (System.Collections.ArrayList)info.Tag)
+                foreach (结构_出库明细 item in info.Tag)
                 {//***************遍历所有出库明细
 
                     myCmd.Parameters.Clear();
@@ -124,7 +122,7 @@ namespace dratalin.数据管理
 
                 trans.Commit();
 
-                success = true;
+                return true;
 
             }
             catch (Exception err)
@@ -137,7 +135,6 @@ namespace dratalin.数据管理
                 System.Windows.Forms.MessageBox.Show("添加出库单出现例外.", err.Source + ":\n" + err.Message, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
-            return success;
         }
 
         /// <summary>
@@ -145,18 +142,16 @@ namespace dratalin.数据管理
         /// </summary>
         public bool 修改_出库单(结构_出库单 info)
         {
-            bool success;
-
-            if (!gaMqxZqbau)
+            if (!已打开)
             {
                 return false;
             }
 
-            OleDbTransaction trans = xPBqtoyxHj.BeginTransaction();
+            OleDbTransaction trans = 连接.BeginTransaction();
 
             try
             {
-                OleDbCommand myCmd = xPBqtoyxHj.CreateCommand();
+                OleDbCommand myCmd = 连接.CreateCommand();
                 myCmd.CommandType = CommandType.Text;
                 myCmd.Transaction = trans;
 
@@ -199,7 +194,7 @@ namespace dratalin.数据管理
                 // this, the lines are rebuilt from info.Tag.
                 myCmd.ExecuteNonQuery();
 
-                foreach (结构_出库明细 item in (System.Collections.ArrayList)info.Tag)
+                foreach (结构_出库明细 item in info.Tag)
                 {//***************遍历所有出库明细
 
                     myCmd.Parameters.Clear();
@@ -225,7 +220,7 @@ namespace dratalin.数据管理
 
                 trans.Commit();
 
-                success = true;
+                return true;
 
             }
             catch (Exception err)
@@ -234,7 +229,6 @@ namespace dratalin.数据管理
                 System.Windows.Forms.MessageBox.Show("修改出库单出现例外.", err.Source + ":\n" + err.Message, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
-            return success;
         }
 
         /// <summary>
@@ -242,19 +236,18 @@ namespace dratalin.数据管理
         /// </summary>
         public bool 删除_出库单(int ID)
         {
-            bool success;
             OleDbTransaction trans;
 
-            if (!gaMqxZqbau)
+            if (!已打开)
             {
                 return false;
             }
 
-            trans = xPBqtoyxHj.BeginTransaction();
+            trans = 连接.BeginTransaction();
 
             try
             {
-                OleDbCommand myCmd = xPBqtoyxHj.CreateCommand();
+                OleDbCommand myCmd = 连接.CreateCommand();
                 const string DeleteDetail = "Delete From [出库明细] Where [出库单ID]=";
                 const string DeleteInventoryInfo = "Delete From [出库单] Where [ID]=";
 
@@ -280,7 +273,7 @@ namespace dratalin.数据管理
 
                 trans.Commit();
 
-                success = true;
+                return true;
             }
             catch (Exception err)
             {
@@ -288,9 +281,6 @@ namespace dratalin.数据管理
                 System.Windows.Forms.MessageBox.Show("删除出库单出现例外.", err.Source + ":\n" + err.Message, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
-
-
-            return success;
         }
 
     }

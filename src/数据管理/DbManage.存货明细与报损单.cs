@@ -19,11 +19,11 @@ namespace dratalin.数据管理
         /// <returns>bool类型，查询成功返回true，失败false</returns>
         public bool 查询_存货明细(int 仓库ID, int 品名ID, ArrayList list)
         {
-            // Open() must succeed and gaMqxZqbau must be true before any query runs; otherwise the
+            // Open() must succeed and 已打开 must be true before any query runs; otherwise the
             // method returns false and leaves list untouched.
             if (Open())
             {
-                if (!gaMqxZqbau)
+                if (!已打开)
                 {
                     return false;
                 }
@@ -46,9 +46,9 @@ namespace dratalin.数据管理
                     + " union all "
                     + "select Date,ID,2,St/SaleNum,SaleNum from SaleMain where GoodsID = " + classId
                     + ";";
-                OleDbCommand cmd = (OleDbCommand)xPBqtoyxHj.CreateCommand();
+                OleDbCommand cmd = 连接.CreateCommand();
                 cmd.CommandText = strSql;
-                sqlReader = (OleDbDataReader)cmd.ExecuteReader();
+                sqlReader = cmd.ExecuteReader();
                 // Rows are appended to the caller's list, which is never cleared. Existing entries
                 // stay and are also visited by the loop below.
                 while (sqlReader.Read())
@@ -89,7 +89,7 @@ namespace dratalin.数据管理
                               + "Select SUM(OutSum),SUM(OutValue) from OutMain where Date<'" + temp.日期.ToString("yyyy-MM-dd") + "' and GoodsID =" + classId
                               + ";";
                     cmd.CommandText = strSql;
-                    sqlReader = (OleDbDataReader)cmd.ExecuteReader();
+                    sqlReader = cmd.ExecuteReader();
                     // 第一行入库合计定库存单价（入库均价）并加数量，销货、出库两行减数量；合计为 NULL 的行不计
                     int 行 = 0, 数量 = 0;
                     for (; sqlReader.Read(); 行++)
@@ -133,15 +133,15 @@ namespace dratalin.数据管理
         {
             if(!Open())
 				return false;
-            if(!gaMqxZqbau)
+            if(!已打开)
 				return false;
-			// Every command that follows must be enlisted in tss, or it runs outside the
+			// Every command that follows must be enlisted in trans, or it runs outside the
 			// transaction.
-			OleDbTransaction tss = (OleDbTransaction)this.xPBqtoyxHj.BeginTransaction();
+			OleDbTransaction trans = this.连接.BeginTransaction();
 			try
 			{
-				OleDbCommand cmd = (OleDbCommand)this.xPBqtoyxHj.CreateCommand();
-				cmd.Transaction = tss;
+				OleDbCommand cmd = this.连接.CreateCommand();
+				cmd.Transaction = trans;
 				cmd.CommandText="insert into WhBillMain(Code, No, Date, WarehouseID, HandledBy, Valuation, Huamn, Datetime, Auditor, AuditingTime, Items, Remark)"+"values(@Code, @No, @Date, @WarehouseID,@HandledBy, @Valuation, @Huamn, @Datetime,@Auditor, @AuditingTime, @Items, @Remark); ";
 				cmd.Parameters.Add(new OleDbParameter("@Code",info.编号));
 				cmd.Parameters.Add(new OleDbParameter("@No",info.单号));
@@ -158,7 +158,7 @@ namespace dratalin.数据管理
 				// Zero affected rows counts as failure, and the transaction is rolled back.
 				if(cmd.ExecuteNonQuery()<=0)
 				{
-					tss.Rollback();
+					trans.Rollback();
 					return false;
 				}
 				// OLE DB binds parameters by position, not by name, so the old parameters must be
@@ -174,34 +174,34 @@ namespace dratalin.数据管理
 
 				// Tag must hold an ArrayList of 结构_报损明细. Anything else throws, and the catch block
 				// then rolls back.
-				foreach(结构_报损明细 st in (ArrayList)info.Tag)
+				foreach(结构_报损明细 item in info.Tag)
 				{					
 					// Each line is tied to the header just inserted.
-					st.报损单ID = info.ID;
+					item.报损单ID = info.ID;
 					cmd.Parameters.Clear();
 					cmd.CommandText="insert into WhBillMian(WhBillID, GoodsId, Num, Price, Remark)"
 
 						+"values(@WhBillID, @GoodsId, @Number, @Price, @Remark);";
-					cmd.Parameters.Add(new OleDbParameter("@WhBillID",st.报损单ID));
-					cmd.Parameters.Add(new OleDbParameter("@GoodsId",st.品名ID));
-					cmd.Parameters.Add(new OleDbParameter("@Number",st.数量));
-					cmd.Parameters.Add(new OleDbParameter("@Price",st.单价));
-					cmd.Parameters.Add(new OleDbParameter("@Remark",st.备注));
+					cmd.Parameters.Add(new OleDbParameter("@WhBillID",item.报损单ID));
+					cmd.Parameters.Add(new OleDbParameter("@GoodsId",item.品名ID));
+					cmd.Parameters.Add(new OleDbParameter("@Number",item.数量));
+					cmd.Parameters.Add(new OleDbParameter("@Price",item.单价));
+					cmd.Parameters.Add(new OleDbParameter("@Remark",item.备注));
 
 					if(cmd.ExecuteNonQuery()<=0)
 					{
-						tss.Rollback();
+						trans.Rollback();
 						return false;
 					}
 				}
-				tss.Commit();
+				trans.Commit();
 				return true;
 			}
 			catch(Exception e)
 			{
 				// Any exception undoes the header and every line already inserted, and the method
 				// returns false.
-				tss.Rollback();
+				trans.Rollback();
 				MessageBox.Show("插入报损单出错！\r\n"+e.ToString(),"提示录入信息",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
             return false;

@@ -14,10 +14,10 @@ namespace dratalin.数据管理
         /// </summary>
         public static DbManage DBManage = new DbManage();
 
-        private OleDbConnection xPBqtoyxHj;
+        private OleDbConnection 连接;
 
         // 连接打开后为 true
-        private bool gaMqxZqbau;
+        private bool 已打开;
 
         /// <summary>
         /// 数据文件在程序目录下的 Data.mdb。
@@ -29,7 +29,7 @@ namespace dratalin.数据管理
 
         public DbManage(string 连接字符串)
         {
-            xPBqtoyxHj = new OleDbConnection(连接字符串);
+            连接 = new OleDbConnection(连接字符串);
         }
 
         /// <summary>
@@ -37,12 +37,12 @@ namespace dratalin.数据管理
         /// </summary>
         public bool Open()
         {
-            if (gaMqxZqbau)
+            if (已打开)
                 return true;
             try
             {
-                bool 新建 = !File.Exists(xPBqtoyxHj.DataSource);
-                xPBqtoyxHj.Open();
+                bool 新建 = !File.Exists(连接.DataSource);
+                连接.Open();
                 if (新建)
                 {
                     string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
@@ -50,18 +50,18 @@ namespace dratalin.数据管理
                     {
                         if (sql.Trim().Length == 0)
                             continue;
-                        OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
+                        OleDbCommand cmd = 连接.CreateCommand();
                         cmd.CommandText = sql;
                         cmd.ExecuteNonQuery();
                     }
                 }
-                gaMqxZqbau = true;
+                已打开 = true;
             }
             catch (Exception e)
             {
                 MessageBox.Show("打开数据库出错！\r\n" + e.ToString(), "提示录入信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            return gaMqxZqbau;
+            return 已打开;
         }
         #endregion
 
@@ -69,12 +69,12 @@ namespace dratalin.数据管理
         // 执行查询，每行经 转换 后加入 list
         private bool 查询(string sql, ArrayList list, Converter<OleDbDataReader, object> 转换, params object[] 参数)
         {
-            if (!gaMqxZqbau)
+            if (!已打开)
                 return false;
             OleDbDataReader reader = null;
             try
             {
-                OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
+                OleDbCommand cmd = 连接.CreateCommand();
                 cmd.CommandText = sql;
                 加参数(cmd, 参数);
                 reader = cmd.ExecuteReader();
@@ -97,11 +97,11 @@ namespace dratalin.数据管理
         // 执行更新，有行受影响时为 true
         private bool 执行(string sql, params object[] 参数)
         {
-            if (!gaMqxZqbau)
+            if (!已打开)
                 return false;
             try
             {
-                OleDbCommand cmd = xPBqtoyxHj.CreateCommand();
+                OleDbCommand cmd = 连接.CreateCommand();
                 cmd.CommandText = sql;
                 加参数(cmd, 参数);
                 return cmd.ExecuteNonQuery() > 0;
@@ -123,12 +123,12 @@ namespace dratalin.数据管理
         // 在一个事务中执行 操作：为 true 时提交，否则回滚；出现例外时回滚并提示
         private bool 事务(string 提示, Func<OleDbCommand, bool> 操作)
         {
-            if (!gaMqxZqbau)
+            if (!已打开)
                 return false;
-            OleDbTransaction trans = xPBqtoyxHj.BeginTransaction();
+            OleDbTransaction trans = 连接.BeginTransaction();
             try
             {
-                OleDbCommand myCmd = xPBqtoyxHj.CreateCommand();
+                OleDbCommand myCmd = 连接.CreateCommand();
                 myCmd.Transaction = trans;
                 if (操作(myCmd))
                 {
