@@ -29,21 +29,21 @@ namespace Tests
 
         private void 查询(int 种类, string 文本)
         {
-            界面.取<ComboBox>(主窗, "PB5pkPb08P").SelectedIndex = 种类;
-            界面.取<TextBox>(主窗, "mXDpR5FZXJ").Text = 文本;
+            界面.取<ComboBox>(主窗, "cbo查询方式").SelectedIndex = 种类;
+            界面.取<TextBox>(主窗, "txt查询内容").Text = 文本;
             界面.点(主窗, "btn查询");
         }
 
         private string 结果()
         {
             string 品名 = string.Join(",", 界面.取<ArrayList>(主窗, "m_listVirtual").Cast<dratalin.数据管理.结构_采购登记>().Select(x => x.品名));
-            return 品名 + "|" + 界面.取<TextBox>(主窗, "i6KjqNQCpW").Text + "|" + 界面.取<TextBox>(主窗, "As7jyQQBpi").Text;
+            return 品名 + "|" + 界面.取<TextBox>(主窗, "txt数量合计").Text + "|" + 界面.取<TextBox>(主窗, "txt金额合计").Text;
         }
 
         private void 选中(int 行)
         {
             查询(0, "");
-            界面.取<ListView>(主窗, "fktpVK45XJ").SelectedIndices.Add(行);
+            界面.取<ListView>(主窗, "lsvQuery").SelectedIndices.Add(行);
         }
 
         private void 菜单(string 名)
@@ -116,14 +116,14 @@ namespace Tests
         [Fact]
         public void 初始化查询填选择框与日期()
         {
-            ComboBox 供应商 = 界面.取<ComboBox>(主窗, "YEnwnn76JN");
-            ComboBox 物资 = 界面.取<ComboBox>(主窗, "mFZwRffG9n");
+            ComboBox 供应商 = 界面.取<ComboBox>(主窗, "cbo供应商");
+            ComboBox 物资 = 界面.取<ComboBox>(主窗, "cbo物资");
             Assert.Equal(",甲厂,乙厂", string.Join(",", 供应商.Items.Cast<object>()));
             Assert.Equal(",米", string.Join(",", 物资.Items.Cast<object>()));
             Assert.Equal(0, 供应商.SelectedIndex);
             Assert.Equal(0, 物资.SelectedIndex);
-            Assert.Equal(DateTime.Today.AddDays(-7), 界面.取<DateTimePicker>(主窗, "tu0wYkO8GJ").Value);
-            Assert.Equal(DateTime.Today, 界面.取<DateTimePicker>(主窗, "OtxwuWNmrP").Value);
+            Assert.Equal(DateTime.Today.AddDays(-7), 界面.取<DateTimePicker>(主窗, "dtp开始日期").Value);
+            Assert.Equal(DateTime.Today, 界面.取<DateTimePicker>(主窗, "dtp结束日期").Value);
         }
     }
 }

@@ -11,16 +11,16 @@ namespace dratalin.框架
             this.单据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.入库单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.出库单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.PB5pkPb08P = new System.Windows.Forms.ComboBox();
-            this.mXDpR5FZXJ = new System.Windows.Forms.TextBox();
+            this.cbo查询方式 = new System.Windows.Forms.ComboBox();
+            this.txt查询内容 = new System.Windows.Forms.TextBox();
             this.btn查询 = new System.Windows.Forms.Button();
-            this.tu0wYkO8GJ = new System.Windows.Forms.DateTimePicker();
-            this.OtxwuWNmrP = new System.Windows.Forms.DateTimePicker();
-            this.YEnwnn76JN = new System.Windows.Forms.ComboBox();
-            this.mFZwRffG9n = new System.Windows.Forms.ComboBox();
+            this.dtp开始日期 = new System.Windows.Forms.DateTimePicker();
+            this.dtp结束日期 = new System.Windows.Forms.DateTimePicker();
+            this.cbo供应商 = new System.Windows.Forms.ComboBox();
+            this.cbo物资 = new System.Windows.Forms.ComboBox();
             this.abDwV9V8Ts = new System.Windows.Forms.TextBox();
             this.KWYwmEoDIJ = new System.Windows.Forms.TextBox();
-            this.fktpVK45XJ = new System.Windows.Forms.ListView();
+            this.lsvQuery = new System.Windows.Forms.ListView();
             this.col序号 = new System.Windows.Forms.ColumnHeader();
             this.col日期 = new System.Windows.Forms.ColumnHeader();
             this.col品名 = new System.Windows.Forms.ColumnHeader();
@@ -34,9 +34,9 @@ namespace dratalin.框架
             this.采购登记修改ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.采购登记删除ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lbl数量合计 = new System.Windows.Forms.Label();
-            this.i6KjqNQCpW = new System.Windows.Forms.TextBox();
+            this.txt数量合计 = new System.Windows.Forms.TextBox();
             this.lbl金额合计 = new System.Windows.Forms.Label();
-            this.As7jyQQBpi = new System.Windows.Forms.TextBox();
+            this.txt金额合计 = new System.Windows.Forms.TextBox();
             this.menuStrip1.SuspendLayout();
             this.cms采购登记.SuspendLayout();
             this.SuspendLayout();
@@ -56,21 +56,21 @@ namespace dratalin.框架
             this.出库单ToolStripMenuItem.Text = "出库单";
             this.出库单ToolStripMenuItem.Click += new System.EventHandler(this.出库单ToolStripMenuItem_Click);
             // 
-            // PB5pkPb08P
+            // cbo查询方式
             // 
-            this.PB5pkPb08P.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PB5pkPb08P.Items.AddRange(new object[] { "全部", "品名", "产地", "日期" });
-            this.PB5pkPb08P.Location = new System.Drawing.Point(8, 32);
-            this.PB5pkPb08P.Name = "PB5pkPb08P";
-            this.PB5pkPb08P.Size = new System.Drawing.Size(80, 20);
-            this.PB5pkPb08P.TabIndex = 0;
+            this.cbo查询方式.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo查询方式.Items.AddRange(new object[] { "全部", "品名", "产地", "日期" });
+            this.cbo查询方式.Location = new System.Drawing.Point(8, 32);
+            this.cbo查询方式.Name = "cbo查询方式";
+            this.cbo查询方式.Size = new System.Drawing.Size(80, 20);
+            this.cbo查询方式.TabIndex = 0;
             // 
-            // mXDpR5FZXJ
+            // txt查询内容
             // 
-            this.mXDpR5FZXJ.Location = new System.Drawing.Point(94, 32);
-            this.mXDpR5FZXJ.Name = "mXDpR5FZXJ";
-            this.mXDpR5FZXJ.Size = new System.Drawing.Size(160, 21);
-            this.mXDpR5FZXJ.TabIndex = 1;
+            this.txt查询内容.Location = new System.Drawing.Point(94, 32);
+            this.txt查询内容.Name = "txt查询内容";
+            this.txt查询内容.Size = new System.Drawing.Size(160, 21);
+            this.txt查询内容.TabIndex = 1;
             // 
             // btn查询
             // 
@@ -81,37 +81,37 @@ namespace dratalin.框架
             this.btn查询.Text = "查询";
             this.btn查询.Click += new System.EventHandler(this.btn查询_Click);
             // 
-            // tu0wYkO8GJ
+            // dtp开始日期
             // 
-            this.tu0wYkO8GJ.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.tu0wYkO8GJ.Location = new System.Drawing.Point(8, 60);
-            this.tu0wYkO8GJ.Name = "tu0wYkO8GJ";
-            this.tu0wYkO8GJ.Size = new System.Drawing.Size(110, 21);
-            this.tu0wYkO8GJ.TabIndex = 3;
+            this.dtp开始日期.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtp开始日期.Location = new System.Drawing.Point(8, 60);
+            this.dtp开始日期.Name = "dtp开始日期";
+            this.dtp开始日期.Size = new System.Drawing.Size(110, 21);
+            this.dtp开始日期.TabIndex = 3;
             // 
-            // OtxwuWNmrP
+            // dtp结束日期
             // 
-            this.OtxwuWNmrP.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.OtxwuWNmrP.Location = new System.Drawing.Point(124, 60);
-            this.OtxwuWNmrP.Name = "OtxwuWNmrP";
-            this.OtxwuWNmrP.Size = new System.Drawing.Size(110, 21);
-            this.OtxwuWNmrP.TabIndex = 4;
+            this.dtp结束日期.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtp结束日期.Location = new System.Drawing.Point(124, 60);
+            this.dtp结束日期.Name = "dtp结束日期";
+            this.dtp结束日期.Size = new System.Drawing.Size(110, 21);
+            this.dtp结束日期.TabIndex = 4;
             // 
-            // YEnwnn76JN
+            // cbo供应商
             // 
-            this.YEnwnn76JN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.YEnwnn76JN.Location = new System.Drawing.Point(240, 60);
-            this.YEnwnn76JN.Name = "YEnwnn76JN";
-            this.YEnwnn76JN.Size = new System.Drawing.Size(110, 20);
-            this.YEnwnn76JN.TabIndex = 5;
+            this.cbo供应商.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo供应商.Location = new System.Drawing.Point(240, 60);
+            this.cbo供应商.Name = "cbo供应商";
+            this.cbo供应商.Size = new System.Drawing.Size(110, 20);
+            this.cbo供应商.TabIndex = 5;
             // 
-            // mFZwRffG9n
+            // cbo物资
             // 
-            this.mFZwRffG9n.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.mFZwRffG9n.Location = new System.Drawing.Point(356, 60);
-            this.mFZwRffG9n.Name = "mFZwRffG9n";
-            this.mFZwRffG9n.Size = new System.Drawing.Size(110, 20);
-            this.mFZwRffG9n.TabIndex = 6;
+            this.cbo物资.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo物资.Location = new System.Drawing.Point(356, 60);
+            this.cbo物资.Name = "cbo物资";
+            this.cbo物资.Size = new System.Drawing.Size(110, 20);
+            this.cbo物资.TabIndex = 6;
             // 
             // abDwV9V8Ts
             // 
@@ -127,24 +127,24 @@ namespace dratalin.框架
             this.KWYwmEoDIJ.Size = new System.Drawing.Size(100, 21);
             this.KWYwmEoDIJ.TabIndex = 8;
             // 
-            // fktpVK45XJ
+            // lsvQuery
             // 
-            this.fktpVK45XJ.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.lsvQuery.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.col序号, this.col日期, this.col品名, this.col产地, this.col单位,
             this.col数量, this.col单价, this.col金额, this.col备注});
-            this.fktpVK45XJ.ContextMenuStrip = this.cms采购登记;
-            this.fktpVK45XJ.FullRowSelect = true;
-            this.fktpVK45XJ.GridLines = true;
-            this.fktpVK45XJ.HideSelection = false;
-            this.fktpVK45XJ.Location = new System.Drawing.Point(8, 88);
-            this.fktpVK45XJ.Name = "fktpVK45XJ";
-            this.fktpVK45XJ.Size = new System.Drawing.Size(690, 340);
-            this.fktpVK45XJ.TabIndex = 9;
-            this.fktpVK45XJ.UseCompatibleStateImageBehavior = false;
-            this.fktpVK45XJ.View = System.Windows.Forms.View.Details;
-            this.fktpVK45XJ.VirtualMode = true;
-            this.fktpVK45XJ.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lsvQuery_MouseDoubleClick);
-            this.fktpVK45XJ.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler(this.lsvQuery_RetrieveVirtualItem);
+            this.lsvQuery.ContextMenuStrip = this.cms采购登记;
+            this.lsvQuery.FullRowSelect = true;
+            this.lsvQuery.GridLines = true;
+            this.lsvQuery.HideSelection = false;
+            this.lsvQuery.Location = new System.Drawing.Point(8, 88);
+            this.lsvQuery.Name = "lsvQuery";
+            this.lsvQuery.Size = new System.Drawing.Size(690, 340);
+            this.lsvQuery.TabIndex = 9;
+            this.lsvQuery.UseCompatibleStateImageBehavior = false;
+            this.lsvQuery.View = System.Windows.Forms.View.Details;
+            this.lsvQuery.VirtualMode = true;
+            this.lsvQuery.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.lsvQuery_MouseDoubleClick);
+            this.lsvQuery.RetrieveVirtualItem += new System.Windows.Forms.RetrieveVirtualItemEventHandler(this.lsvQuery_RetrieveVirtualItem);
             this.col序号.Text = "序号";
             this.col序号.Width = 45;
             this.col日期.Text = "日期";
@@ -177,47 +177,47 @@ namespace dratalin.框架
             this.采购登记删除ToolStripMenuItem.Text = "删除";
             this.采购登记删除ToolStripMenuItem.Click += new System.EventHandler(this.采购登记删除ToolStripMenuItem_Click);
             // 
-            // lbl数量合计 / i6KjqNQCpW
+            // lbl数量合计 / txt数量合计
             // 
             this.lbl数量合计.AutoSize = true;
             this.lbl数量合计.Location = new System.Drawing.Point(8, 438);
             this.lbl数量合计.Text = "数量合计";
-            this.i6KjqNQCpW.Location = new System.Drawing.Point(70, 434);
-            this.i6KjqNQCpW.Name = "i6KjqNQCpW";
-            this.i6KjqNQCpW.ReadOnly = true;
-            this.i6KjqNQCpW.Size = new System.Drawing.Size(100, 21);
-            this.i6KjqNQCpW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt数量合计.Location = new System.Drawing.Point(70, 434);
+            this.txt数量合计.Name = "txt数量合计";
+            this.txt数量合计.ReadOnly = true;
+            this.txt数量合计.Size = new System.Drawing.Size(100, 21);
+            this.txt数量合计.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbl金额合计 / As7jyQQBpi
+            // lbl金额合计 / txt金额合计
             // 
             this.lbl金额合计.AutoSize = true;
             this.lbl金额合计.Location = new System.Drawing.Point(190, 438);
             this.lbl金额合计.Text = "金额合计";
-            this.As7jyQQBpi.Location = new System.Drawing.Point(252, 434);
-            this.As7jyQQBpi.Name = "As7jyQQBpi";
-            this.As7jyQQBpi.ReadOnly = true;
-            this.As7jyQQBpi.Size = new System.Drawing.Size(100, 21);
-            this.As7jyQQBpi.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt金额合计.Location = new System.Drawing.Point(252, 434);
+            this.txt金额合计.Name = "txt金额合计";
+            this.txt金额合计.ReadOnly = true;
+            this.txt金额合计.Size = new System.Drawing.Size(100, 21);
+            this.txt金额合计.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // MainFrame
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(706, 464);
-            this.Controls.Add(this.PB5pkPb08P);
-            this.Controls.Add(this.mXDpR5FZXJ);
+            this.Controls.Add(this.cbo查询方式);
+            this.Controls.Add(this.txt查询内容);
             this.Controls.Add(this.btn查询);
-            this.Controls.Add(this.tu0wYkO8GJ);
-            this.Controls.Add(this.OtxwuWNmrP);
-            this.Controls.Add(this.YEnwnn76JN);
-            this.Controls.Add(this.mFZwRffG9n);
+            this.Controls.Add(this.dtp开始日期);
+            this.Controls.Add(this.dtp结束日期);
+            this.Controls.Add(this.cbo供应商);
+            this.Controls.Add(this.cbo物资);
             this.Controls.Add(this.abDwV9V8Ts);
             this.Controls.Add(this.KWYwmEoDIJ);
-            this.Controls.Add(this.fktpVK45XJ);
+            this.Controls.Add(this.lsvQuery);
             this.Controls.Add(this.lbl数量合计);
-            this.Controls.Add(this.i6KjqNQCpW);
+            this.Controls.Add(this.txt数量合计);
             this.Controls.Add(this.lbl金额合计);
-            this.Controls.Add(this.As7jyQQBpi);
+            this.Controls.Add(this.txt金额合计);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "MainFrame";
@@ -237,16 +237,16 @@ namespace dratalin.框架
         private System.Windows.Forms.ToolStripMenuItem 单据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 入库单ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 出库单ToolStripMenuItem;
-        private System.Windows.Forms.ComboBox PB5pkPb08P;
-        private System.Windows.Forms.TextBox mXDpR5FZXJ;
+        private System.Windows.Forms.ComboBox cbo查询方式;
+        private System.Windows.Forms.TextBox txt查询内容;
         private System.Windows.Forms.Button btn查询;
-        private System.Windows.Forms.DateTimePicker tu0wYkO8GJ;
-        private System.Windows.Forms.DateTimePicker OtxwuWNmrP;
-        private System.Windows.Forms.ComboBox YEnwnn76JN;
-        private System.Windows.Forms.ComboBox mFZwRffG9n;
+        private System.Windows.Forms.DateTimePicker dtp开始日期;
+        private System.Windows.Forms.DateTimePicker dtp结束日期;
+        private System.Windows.Forms.ComboBox cbo供应商;
+        private System.Windows.Forms.ComboBox cbo物资;
         private System.Windows.Forms.TextBox abDwV9V8Ts;
         private System.Windows.Forms.TextBox KWYwmEoDIJ;
-        private System.Windows.Forms.ListView fktpVK45XJ;
+        private System.Windows.Forms.ListView lsvQuery;
         private System.Windows.Forms.ColumnHeader col序号;
         private System.Windows.Forms.ColumnHeader col日期;
         private System.Windows.Forms.ColumnHeader col品名;
@@ -260,9 +260,9 @@ namespace dratalin.框架
         private System.Windows.Forms.ToolStripMenuItem 采购登记修改ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 采购登记删除ToolStripMenuItem;
         private System.Windows.Forms.Label lbl数量合计;
-        private System.Windows.Forms.TextBox i6KjqNQCpW;
+        private System.Windows.Forms.TextBox txt数量合计;
         private System.Windows.Forms.Label lbl金额合计;
-        private System.Windows.Forms.TextBox As7jyQQBpi;
+        private System.Windows.Forms.TextBox txt金额合计;
 
         // 查询结果，虚拟列表按下标取行
         private System.Collections.ArrayList m_listVirtual = new System.Collections.ArrayList();
