@@ -21,7 +21,7 @@ namespace Tests
 
         private static bool 新增中(Form f)
         {
-            return 界面.取<bool>(f, "liJcoG9sOk");
+            return 界面.取<bool>(f, "新增中");
         }
 
         [Fact]

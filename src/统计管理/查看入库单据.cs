@@ -8,17 +8,17 @@ namespace dratalin.统计管理
     public partial class 查看入库单据 : Form
     {
         #region 成员
-        private int s6adAN2Nx5;                     // 要打开的入库单ID
-        private 数据管理.结构_入库单 PmndhB2iY4;     // 当前单据
-        private 数据管理.结构_入库单 qQddNIucIe;     // 新增前的单据，取消时恢复
-        private bool AyydIIhSud;                    // 正在新增
-        private DateTime z8mdD1KqM4;                // 当前单据的制单时间
+        private int 记录ID;                     // 要打开的入库单ID
+        private 数据管理.结构_入库单 当前单据;  // 当前单据
+        private 数据管理.结构_入库单 原单据;    // 新增前的单据，取消时恢复
+        private bool 新增中;                    // 正在新增
+        private DateTime 当前制单时间;          // 当前单据的制单时间
         private System.Collections.ArrayList m_listVirtual = new System.Collections.ArrayList();   // 明细，虚拟列表按下标取行
 
         public 查看入库单据(int id)
         {
             InitializeComponent();
-            s6adAN2Nx5 = id;
+            记录ID = id;
         }
 
         private void 查看入库单据_Load(object sender, EventArgs e)
@@ -28,13 +28,13 @@ namespace dratalin.统计管理
         }
 
         // 信息框：编号、状态、制单、审核
-        private void whvd5hyB09(string 编号, string 状态, string 制单人, DateTime 制单时间, string 审核人, DateTime 审核时间)
+        private void 显示信息(string 编号, string 状态, string 制单人, DateTime 制单时间, string 审核人, DateTime 审核时间)
         {
             txtNote.Text = 单据共用.信息(编号, 状态, 制单人, 制单时间, 审核人, 审核时间);
         }
 
         // 明细合计
-        private void LKpdEumhKB()
+        private void 显示合计()
         {
             单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
         }
@@ -49,12 +49,12 @@ namespace dratalin.统计管理
         private void LoadRecord()
         {
             数据管理.结构_入库单 record = new 数据管理.结构_入库单();
-            record.ID = s6adAN2Nx5;
+            record.ID = 记录ID;
 
             if (数据管理.DbManage.GetRecord(数据管理.DbManage.DBManage, record))
             {
                 BillQuery(record);
-                whvd5hyB09(PmndhB2iY4.编号, "", PmndhB2iY4.制单人, PmndhB2iY4.制单时间, "", System.DateTime.Now);
+                显示信息(当前单据.编号, "", 当前单据.制单人, 当前单据.制单时间, "", System.DateTime.Now);
             }
             else
             {
@@ -65,12 +65,12 @@ namespace dratalin.统计管理
 
         #region 执行查询功能的  函数 以及相应的指定表格显示的函数
 
-        private void BillQuery(数据管理.结构_入库单 e)
+        private void BillQuery(数据管理.结构_入库单 record)
         {
             数据管理.结构_往来单位 partner;
             数据管理.结构_物品 good;
 
-            dtpDate.Value = e.日期;
+            dtpDate.Value = record.日期;
 
             cboCustomer.SelectedIndex = -1;
             cboEnd.SelectedIndex = -1;
@@ -78,50 +78,50 @@ namespace dratalin.统计管理
             cboFrom.SelectedIndex = -1;
 
             // 选取仓库
-            foreach (数据管理.结构_仓库 ku in cboCustomer.Items)
+            foreach (数据管理.结构_仓库 仓库 in cboCustomer.Items)
             {
                 // If no warehouse matches, the box stays cleared (above). The same applies to the
                 // department, type and handler loops below.
-                if (ku.ID == e.仓库ID)
+                if (仓库.ID == record.仓库ID)
                 {
-                    cboCustomer.SelectedItem = ku;
+                    cboCustomer.SelectedItem = 仓库;
                     break;
                 }
             }
 
             //选取部门
-            foreach (数据管理.结构_部门 dep in cboEnd.Items)
+            foreach (数据管理.结构_部门 部门 in cboEnd.Items)
             {
-                if (dep.ID == e.部门ID)
+                if (部门.ID == record.部门ID)
                 {
-                    cboEnd.SelectedItem = dep;
+                    cboEnd.SelectedItem = 部门;
                     break;
                 }
             }
 
             //选取 出入库类型
-            foreach (数据管理.结构_出入库类型 dep1 in cboAdd.Items)
+            foreach (数据管理.结构_出入库类型 类型 in cboAdd.Items)
             {
-                if (dep1.ID == e.入库类型ID)
+                if (类型.ID == record.入库类型ID)
                 {
-                    cboAdd.SelectedItem = dep1;
+                    cboAdd.SelectedItem = 类型;
                     break;
                 }
             }
 
             // 选取经手人
-            foreach (数据管理.结构_员工 per in cboFrom.Items)
+            foreach (数据管理.结构_员工 经手人 in cboFrom.Items)
             {
-                if (per.ID == e.经手人ID)
+                if (经手人.ID == record.经手人ID)
                 {
-                    cboFrom.SelectedItem = per;
+                    cboFrom.SelectedItem = 经手人;
                     break;
                 }
             }
 
             // 选取供货商
             partner = new 数据管理.结构_往来单位();
-            partner.ID = e.供货商ID;
+            partner.ID = record.供货商ID;
             // If the supplier is not found, the supplier box is cleared.
             if (数据管理.DbManage.DBManage.Get往来单位(partner))
             {
@@ -134,16 +134,16 @@ namespace dratalin.统计管理
                 txtSupplier.Text = "";
             }
 
-            txtWarehouse.Text = e.单号;
-            txtRemark.Text = e.备注;
+            txtWarehouse.Text = record.单号;
+            txtRemark.Text = record.备注;
 
             //填充入库明细
 
             m_listVirtual.Clear();
-            if (e.Tag != null)
+            if (record.Tag != null)
             {
                 // The note's Tag is expected to hold an ArrayList of receipt detail lines.
-                foreach (数据管理.结构_入库明细 details in (System.Collections.ArrayList)e.Tag)
+                foreach (数据管理.结构_入库明细 details in record.Tag)
                 {
                     //查询 添加品名代码规格单位等属性
                     good = new 数据管理.结构_物品();
@@ -164,7 +164,7 @@ namespace dratalin.统计管理
             lvItems.VirtualListSize = m_listVirtual.Count;
             lvItems.Refresh();
 
-            z8mdD1KqM4 = e.制单时间;
+            当前制单时间 = record.制单时间;
 
             // Turn everything on first, then switch off the two buttons that do not apply while
             // viewing.
@@ -174,7 +174,7 @@ namespace dratalin.统计管理
 
             // A non-empty auditor name marks the note as audited. The auditor must not be null, or
             // this line throws.
-            if (e.审核人.Length > 0)
+            if (record.审核人.Length > 0)
             {
                 //已审核的单据不允许再修改
                 btnFind2.Enabled = false;
@@ -198,9 +198,9 @@ namespace dratalin.统计管理
 
             // Reset the adding flag and only now make this the current note, after every field has
             // been filled from it.
-            AyydIIhSud = false;
-            PmndhB2iY4 = e;
-            LKpdEumhKB();
+            新增中 = false;
+            当前单据 = record;
+            显示合计();
         }
 
         #endregion  执行查询功能的  函数 以及相应的指定表格显示的函数
@@ -262,44 +262,44 @@ namespace dratalin.统计管理
             lvItems.VirtualListSize = 0;
 
             //保存当前单据  取消时恢复
-            if (PmndhB2iY4 != null)
-                qQddNIucIe = PmndhB2iY4;
+            if (当前单据 != null)
+                原单据 = 当前单据;
 
             // The new note starts with the current operator as maker and the next system number
             // for receipt notes.
-            PmndhB2iY4 = new 数据管理.结构_入库单();
-            AyydIIhSud = true;
-            PmndhB2iY4.制单人 = 数据管理.SysInfo.CurrOperator.用户名;
-            PmndhB2iY4.制单时间 = System.DateTime.Now;
-            PmndhB2iY4.编号 = 数据管理.DbManage.DBManage.Get新单号(数据管理.SysInfo.单据类型.入库单);
+            当前单据 = new 数据管理.结构_入库单();
+            新增中 = true;
+            当前单据.制单人 = 数据管理.SysInfo.CurrOperator.用户名;
+            当前单据.制单时间 = System.DateTime.Now;
+            当前单据.编号 = 数据管理.DbManage.DBManage.Get新单号(数据管理.SysInfo.单据类型.入库单);
 
-            whvd5hyB09(PmndhB2iY4.编号, "", PmndhB2iY4.制单人, PmndhB2iY4.制单时间, "", System.DateTime.Now);
+            显示信息(当前单据.编号, "", 当前单据.制单人, 当前单据.制单时间, "", System.DateTime.Now);
         }
 
         private void 公共_btn_取消_Click(object sender, EventArgs e)
         {
-            if (AyydIIhSud)
+            if (新增中)
             {
                 #region 取消新增后把记录 放回
-                if (qQddNIucIe == null)
+                if (原单据 == null)
                 {
                     // With no earlier note to go back to, clear the current one first so the add
                     // handler does not keep this unsaved note as the one to restore. Cancelling
                     // then starts another blank note.
-                    PmndhB2iY4 = null;
+                    当前单据 = null;
                     公共_btn_增加_Click(sender, e);
                     return;
                 }
 
                 // Put back the note that was showing before the add began.
-                PmndhB2iY4 = qQddNIucIe;
+                当前单据 = 原单据;
                 #endregion
             }
 
             // When not adding, this reloads the current note and throws away unsaved edits on
             // screen. The current note must not be null here.
-            BillQuery(PmndhB2iY4);
-            whvd5hyB09(PmndhB2iY4.编号, "", PmndhB2iY4.制单人, PmndhB2iY4.制单时间, "", System.DateTime.Now);
+            BillQuery(当前单据);
+            显示信息(当前单据.编号, "", 当前单据.制单人, 当前单据.制单时间, "", System.DateTime.Now);
         }
 
         // 改动任一项后可以保存、取消
@@ -311,40 +311,40 @@ namespace dratalin.统计管理
 
         private void 公共_btn_保存_Click(object sender, EventArgs e)
         {
-            PmndhB2iY4.日期 = dtpDate.Value;
-            PmndhB2iY4.仓库ID = 数据管理.结构_基础资料.取ID(cboCustomer.SelectedItem);
-            PmndhB2iY4.部门ID = 数据管理.结构_基础资料.取ID(cboEnd.SelectedItem);
-            PmndhB2iY4.入库类型ID = 数据管理.结构_基础资料.取ID(cboAdd.SelectedItem);
-            PmndhB2iY4.经手人ID = 数据管理.结构_基础资料.取ID(cboFrom.SelectedItem);
-            PmndhB2iY4.供货商ID = txtSupplier.Tag == null ? 0 : ((数据管理.结构_往来单位)txtSupplier.Tag).ID;
-            PmndhB2iY4.单号 = txtWarehouse.Text;
-            PmndhB2iY4.备注 = txtRemark.Text;
-            PmndhB2iY4.Tag = new System.Collections.ArrayList(m_listVirtual);
-            PmndhB2iY4.笔数 = m_listVirtual.Count;
-            PmndhB2iY4.总计金额 = 单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
+            当前单据.日期 = dtpDate.Value;
+            当前单据.仓库ID = 数据管理.结构_基础资料.取ID(cboCustomer.SelectedItem);
+            当前单据.部门ID = 数据管理.结构_基础资料.取ID(cboEnd.SelectedItem);
+            当前单据.入库类型ID = 数据管理.结构_基础资料.取ID(cboAdd.SelectedItem);
+            当前单据.经手人ID = 数据管理.结构_基础资料.取ID(cboFrom.SelectedItem);
+            当前单据.供货商ID = txtSupplier.Tag == null ? 0 : ((数据管理.结构_往来单位)txtSupplier.Tag).ID;
+            当前单据.单号 = txtWarehouse.Text;
+            当前单据.备注 = txtRemark.Text;
+            当前单据.Tag = new System.Collections.ArrayList(m_listVirtual);
+            当前单据.笔数 = m_listVirtual.Count;
+            当前单据.总计金额 = 单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
 
-            bool 成功 = AyydIIhSud ? 数据管理.DbManage.DBManage.添加_入库单(PmndhB2iY4) : 数据管理.DbManage.DBManage.修改_入库单(PmndhB2iY4);
+            bool 成功 = 新增中 ? 数据管理.DbManage.DBManage.添加_入库单(当前单据) : 数据管理.DbManage.DBManage.修改_入库单(当前单据);
             if (成功)
-                BillQuery(PmndhB2iY4);
+                BillQuery(当前单据);
         }
 
         private void 公共_btn_删除_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            if (!数据管理.DbManage.DBManage.删除_入库单(PmndhB2iY4.ID))
+            if (!数据管理.DbManage.DBManage.删除_入库单(当前单据.ID))
                 return;
             // 删掉的单据不再恢复，同取消时没有原单据一样开始一张空白单据
-            qQddNIucIe = null;
-            PmndhB2iY4 = null;
+            原单据 = null;
+            当前单据 = null;
             公共_btn_增加_Click(sender, e);
         }
 
         private void 公共_btn_审核_Click(object sender, EventArgs e)
         {
-            单据共用.切换审核(PmndhB2iY4);
-            if (数据管理.DbManage.DBManage.修改_入库单(PmndhB2iY4))
-                BillQuery(PmndhB2iY4);
+            单据共用.切换审核(当前单据);
+            if (数据管理.DbManage.DBManage.修改_入库单(当前单据))
+                BillQuery(当前单据);
         }
 
         private void btnSmartEntry_Click(object sender, EventArgs e)
@@ -367,14 +367,14 @@ namespace dratalin.统计管理
         {
             lvItems.VirtualListSize = m_listVirtual.Count;
             lvItems.Refresh();
-            LKpdEumhKB();
+            显示合计();
             btnFind.Enabled = true;
         }
 
         // 打印显示的单据：默认打印机，不弹对话框；一页放不下时接着下一页
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string[] 行 = 单据共用.输出行("入库单", "供货商", PmndhB2iY4, m_listVirtual, dtpDate, txtWarehouse, txtSupplier, cboCustomer, cboEnd, cboAdd, cboFrom, txtRemark, txtQuantity, txtOrderNo);
+            string[] 行 = 单据共用.输出行("入库单", "供货商", 当前单据, m_listVirtual, dtpDate, txtWarehouse, txtSupplier, cboCustomer, cboEnd, cboAdd, cboFrom, txtRemark, txtQuantity, txtOrderNo);
             int n = 0;
             using (PrintDocument doc = new PrintDocument())
             {

@@ -15,11 +15,11 @@ namespace dratalin.统计管理
     public partial class 查看出库单据 : Form
     {
         #region 成员
-        private int 记录ID;                          // 要打开的出库单ID
-        private 数据管理.结构_出库单 g5Ec7XiJWg;      // 当前单据
-        private 数据管理.结构_出库单 aJicCn1DNH;      // 新增前的单据，取消时恢复
-        private bool liJcoG9sOk;                     // 正在新增
-        private DateTime Mjrc5b9y0d;                 // 当前单据的制单时间
+        private int 记录ID;                     // 要打开的出库单ID
+        private 数据管理.结构_出库单 当前单据;  // 当前单据
+        private 数据管理.结构_出库单 原单据;    // 新增前的单据，取消时恢复
+        private bool 新增中;                    // 正在新增
+        private DateTime 当前制单时间;          // 当前单据的制单时间
         private ArrayList m_listVirtual = new ArrayList();   // 明细，虚拟列表按下标取行
 
         public 查看出库单据(int id)
@@ -31,35 +31,35 @@ namespace dratalin.统计管理
         /// <summary>
         /// 填好查找框后显示该出库单；找不到时转为新增。
         /// </summary>
-        private void 查看出库单据_Load(object e, System.EventArgs g)
+        private void 查看出库单据_Load(object sender, System.EventArgs e)
         {
             单据共用.填充查找框(this.comboBoxWarehouse, this.comboBoxNo, this.comboBoxInvoice, this.comboBoxSalesman);
-            数据管理.结构_出库单 a = new 数据管理.结构_出库单();
-            a.ID = this.记录ID;
-            if (!dratalin.数据管理.DbManage.DBManage.Get出库单(a))
+            数据管理.结构_出库单 record = new 数据管理.结构_出库单();
+            record.ID = this.记录ID;
+            if (!dratalin.数据管理.DbManage.DBManage.Get出库单(record))
             {
-                this.NewButton_Click(e, g);
+                this.NewButton_Click(sender, e);
                 return;
             }
-            this.Fill(a);
-            KBlBdJ4Oav(this.g5Ec7XiJWg.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43498), this.g5Ec7XiJWg.制单人, this.g5Ec7XiJWg.制单时间, "", DateTime.Now);
+            this.Fill(record);
+            显示信息(this.当前单据.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43498), this.当前单据.制单人, this.当前单据.制单时间, "", DateTime.Now);
         }
 
         // 信息框：编号、状态、制单、审核
-        private void KBlBdJ4Oav(string 编号, string 状态, string 制单人, DateTime 制单时间, string 审核人, DateTime 审核时间)
+        private void 显示信息(string 编号, string 状态, string 制单人, DateTime 制单时间, string 审核人, DateTime 审核时间)
         {
             this.textBoxInfo.Text = 单据共用.信息(编号, 状态, 制单人, 制单时间, 审核人, 审核时间);
         }
 
         // 明细合计
-        private void gHuBVtvwx9()
+        private void 显示合计()
         {
             单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
         }
 
-        private void listViewBills_RetrieveVirtualItem(object e, RetrieveVirtualItemEventArgs g)
+        private void listViewBills_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
-            g.Item = 单据共用.明细行(g.ItemIndex, (数据管理.结构_明细)this.m_listVirtual[g.ItemIndex]);
+            e.Item = 单据共用.明细行(e.ItemIndex, (数据管理.结构_明细)this.m_listVirtual[e.ItemIndex]);
         }
         #endregion
 
@@ -68,9 +68,9 @@ namespace dratalin.统计管理
         /// Loads an outbound slip into the form. It also stores a clone as the current slip and
         /// clears the new-slip flag, so Cancel can reload this state.
         /// </summary>
-        private void Fill(数据管理.结构_出库单 a)
+        private void Fill(数据管理.结构_出库单 record)
         {
-            this.dateTimePickerDate.Value = a.日期;
+            this.dateTimePickerDate.Value = record.日期;
 
             // Each lookup box is matched by ID against its loaded items. If no item matches, the
             // box stays empty: all four are cleared first.
@@ -78,69 +78,69 @@ namespace dratalin.统计管理
             this.comboBoxNo.SelectedIndex = -1;
             this.comboBoxInvoice.SelectedIndex = -1;
             this.comboBoxSalesman.SelectedIndex = -1;
-            foreach (数据管理.结构_仓库 X in this.comboBoxWarehouse.Items)
+            foreach (数据管理.结构_仓库 仓库 in this.comboBoxWarehouse.Items)
             {
-                if (X.ID == a.仓库ID)
+                if (仓库.ID == record.仓库ID)
                 {
-                    this.comboBoxWarehouse.SelectedItem = X;
+                    this.comboBoxWarehouse.SelectedItem = 仓库;
                     break;
                 }
             }
-            foreach (数据管理.结构_部门 h in this.comboBoxNo.Items)
+            foreach (数据管理.结构_部门 部门 in this.comboBoxNo.Items)
             {
-                if (h.ID == a.部门ID)
+                if (部门.ID == record.部门ID)
                 {
-                    this.comboBoxNo.SelectedItem = h;
+                    this.comboBoxNo.SelectedItem = 部门;
                     break;
                 }
             }
-            foreach (数据管理.结构_出入库类型 h in this.comboBoxInvoice.Items)
+            foreach (数据管理.结构_出入库类型 类型 in this.comboBoxInvoice.Items)
             {
-                if (h.ID == a.出库类型ID)
+                if (类型.ID == record.出库类型ID)
                 {
-                    this.comboBoxInvoice.SelectedItem = h;
+                    this.comboBoxInvoice.SelectedItem = 类型;
                     break;
                 }
             }
-            foreach (数据管理.结构_员工 h in this.comboBoxSalesman.Items)
+            foreach (数据管理.结构_员工 经手人 in this.comboBoxSalesman.Items)
             {
-                if (h.ID == a.经手人ID)
+                if (经手人.ID == record.经手人ID)
                 {
-                    this.comboBoxSalesman.SelectedItem = h;
+                    this.comboBoxSalesman.SelectedItem = 经手人;
                     break;
                 }
             }
 
             // The customer is looked up by ID. If the lookup fails, the customer box is cleared.
-            数据管理.结构_往来单位 i = new 数据管理.结构_往来单位();
-            i.ID = a.客户ID;
-            if (dratalin.数据管理.DbManage.DBManage.Get往来单位(i))
+            数据管理.结构_往来单位 partner = new 数据管理.结构_往来单位();
+            partner.ID = record.客户ID;
+            if (dratalin.数据管理.DbManage.DBManage.Get往来单位(partner))
             {
-                this.textBoxGoodsNo.Tag = i;
-                this.textBoxGoodsNo.Text = i.单位名称;
+                this.textBoxGoodsNo.Tag = partner;
+                this.textBoxGoodsNo.Text = partner.单位名称;
             }
             else
             {
                 this.textBoxGoodsNo.Tag = null;
                 this.textBoxGoodsNo.Text = "";
             }
-            this.textBox1.Text = a.单号;
-            this.textBoxRemark.Text = a.备注;
+            this.textBox1.Text = record.单号;
+            this.textBoxRemark.Text = record.备注;
 
             this.m_listVirtual.Clear();
             // Tag holds the slip's item lines as an ArrayList. Lines whose product can no longer
             // be loaded are dropped from the list shown.
-            if (a.Tag != null)
+            if (record.Tag != null)
             {
-                foreach (数据管理.结构_出库明细 item in (System.Collections.ArrayList)a.Tag)
+                foreach (数据管理.结构_出库明细 item in record.Tag)
                 {
-                    数据管理.结构_物品 hu = new 数据管理.结构_物品();
-                    hu.ID = item.品名ID;
-                    if (false == dratalin.数据管理.DbManage.DBManage.Get物品(hu))
+                    数据管理.结构_物品 good = new 数据管理.结构_物品();
+                    good.ID = item.品名ID;
+                    if (false == dratalin.数据管理.DbManage.DBManage.Get物品(good))
                     {
                         continue;
                     }
-                    item.Tag = hu;
+                    item.Tag = good;
                     this.m_listVirtual.Add(item);
                 }
             }
@@ -149,7 +149,7 @@ namespace dratalin.统计管理
             this.listViewBills.VirtualListSize = this.m_listVirtual.Count;
             this.listViewBills.Refresh();
 
-            this.Mjrc5b9y0d = a.制单时间;
+            this.当前制单时间 = record.制单时间;
             // Everything is enabled first, then some controls are switched off depending on audit
             // state, so no state left over from an earlier slip remains.
             this.EnableControls();
@@ -157,7 +157,7 @@ namespace dratalin.统计管理
             this.buttonSearchDanNo.Enabled = false;
             // An empty auditor name means the slip is not audited. A non-empty name locks every
             // editing control.
-            if (a.审核人.Length <= 0)
+            if (record.审核人.Length <= 0)
             {
                 this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
             }
@@ -177,10 +177,10 @@ namespace dratalin.统计管理
                 this.textBoxRemark.Enabled = false;
                 this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43506);
             }
-            this.liJcoG9sOk = false;
+            this.新增中 = false;
             // A clone is stored so later edits in the form do not change the caller's object.
-            this.g5Ec7XiJWg = (数据管理.结构_出库单)a.Clone();
-            gHuBVtvwx9();
+            this.当前单据 = (数据管理.结构_出库单)record.Clone();
+            显示合计();
         }
         #endregion
         #region 自动代码
@@ -209,10 +209,10 @@ namespace dratalin.统计管理
         }
 
         /// <summary>
-        /// Starts a blank slip. The slip that was shown is kept in aJicCn1DNH so Cancel can return
+        /// Starts a blank slip. The slip that was shown is kept in 原单据 so Cancel can return
         /// to it.
         /// </summary>
-        private void NewButton_Click(object e, System.EventArgs g)
+        private void NewButton_Click(object sender, System.EventArgs e)
         {
             this.EnableControls();
             this.buttonAdd.Enabled = false;
@@ -240,18 +240,18 @@ namespace dratalin.统计管理
 
             // The previous slip is remembered only when there was one, so an earlier saved one is
             // not overwritten with null.
-            if (this.g5Ec7XiJWg != null)
+            if (this.当前单据 != null)
             {
-                this.aJicCn1DNH = this.g5Ec7XiJWg;
+                this.原单据 = this.当前单据;
             }
-            this.g5Ec7XiJWg = new 数据管理.结构_出库单();
-            this.liJcoG9sOk = true;
-            this.g5Ec7XiJWg.制单人 = dratalin.数据管理.SysInfo.CurrOperator.用户名;
-            this.g5Ec7XiJWg.制单时间 = DateTime.Now;
+            this.当前单据 = new 数据管理.结构_出库单();
+            this.新增中 = true;
+            this.当前单据.制单人 = dratalin.数据管理.SysInfo.CurrOperator.用户名;
+            this.当前单据.制单时间 = DateTime.Now;
             // The slip number is taken from the database now, when the new slip is created, not
             // when it is saved.
-            this.g5Ec7XiJWg.编号 = dratalin.数据管理.DbManage.DBManage.Get新单号(dratalin.数据管理.SysInfo.单据类型.出库单);
-            KBlBdJ4Oav(this.g5Ec7XiJWg.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43522), this.g5Ec7XiJWg.制单人, this.g5Ec7XiJWg.制单时间, "", DateTime.Now);
+            this.当前单据.编号 = dratalin.数据管理.DbManage.DBManage.Get新单号(dratalin.数据管理.SysInfo.单据类型.出库单);
+            显示信息(this.当前单据.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43522), this.当前单据.制单人, this.当前单据.制单时间, "", DateTime.Now);
         }
 
         /// <summary>
@@ -259,28 +259,28 @@ namespace dratalin.统计管理
         /// starts a fresh blank slip instead. Otherwise it reloads the current slip, dropping
         /// unsaved edits.
         /// </summary>
-        private void CancelButton_Click(object e, System.EventArgs g)
+        private void CancelButton_Click(object sender, System.EventArgs e)
         {
-            if (this.liJcoG9sOk)
+            if (this.新增中)
             {
-                if (this.aJicCn1DNH == null)
+                if (this.原单据 == null)
                 {
                     // The current slip is cleared first so NewButton_Click does not keep the
                     // unsaved new slip as the previous one.
-                    this.g5Ec7XiJWg = null;
-                    this.NewButton_Click(e, g);
+                    this.当前单据 = null;
+                    this.NewButton_Click(sender, e);
                     return;
                 }
-                this.g5Ec7XiJWg = this.aJicCn1DNH;
+                this.当前单据 = this.原单据;
             }
-            this.Fill(this.g5Ec7XiJWg);
-            KBlBdJ4Oav(this.g5Ec7XiJWg.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43498), this.g5Ec7XiJWg.制单人, this.g5Ec7XiJWg.制单时间, "", DateTime.Now);
+            this.Fill(this.当前单据);
+            显示信息(this.当前单据.编号, eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43498), this.当前单据.制单人, this.当前单据.制单时间, "", DateTime.Now);
         }
 
         /// <summary>
         /// Any edit turns save and cancel on.
         /// </summary>
-        private void Field_Changed(object e, System.EventArgs g)
+        private void Field_Changed(object sender, System.EventArgs e)
         {
             this.buttonSearchDate.Enabled = true;
             this.buttonSearchDanNo.Enabled = true;
@@ -289,50 +289,50 @@ namespace dratalin.统计管理
         /// <summary>
         /// Stores the fields and lines: a new slip is added, a shown one updated; then shows it.
         /// </summary>
-        private void SaveButton_Click(object e, System.EventArgs g)
+        private void SaveButton_Click(object sender, System.EventArgs e)
         {
-            this.g5Ec7XiJWg.日期 = this.dateTimePickerDate.Value;
-            this.g5Ec7XiJWg.仓库ID = 数据管理.结构_基础资料.取ID(this.comboBoxWarehouse.SelectedItem);
-            this.g5Ec7XiJWg.部门ID = 数据管理.结构_基础资料.取ID(this.comboBoxNo.SelectedItem);
-            this.g5Ec7XiJWg.出库类型ID = 数据管理.结构_基础资料.取ID(this.comboBoxInvoice.SelectedItem);
-            this.g5Ec7XiJWg.经手人ID = 数据管理.结构_基础资料.取ID(this.comboBoxSalesman.SelectedItem);
-            this.g5Ec7XiJWg.客户ID = this.textBoxGoodsNo.Tag == null ? 0 : ((数据管理.结构_往来单位)this.textBoxGoodsNo.Tag).ID;
-            this.g5Ec7XiJWg.单号 = this.textBox1.Text;
-            this.g5Ec7XiJWg.备注 = this.textBoxRemark.Text;
-            this.g5Ec7XiJWg.Tag = new ArrayList(this.m_listVirtual);
-            this.g5Ec7XiJWg.笔数 = this.m_listVirtual.Count;
-            this.g5Ec7XiJWg.总计金额 = 单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
+            this.当前单据.日期 = this.dateTimePickerDate.Value;
+            this.当前单据.仓库ID = 数据管理.结构_基础资料.取ID(this.comboBoxWarehouse.SelectedItem);
+            this.当前单据.部门ID = 数据管理.结构_基础资料.取ID(this.comboBoxNo.SelectedItem);
+            this.当前单据.出库类型ID = 数据管理.结构_基础资料.取ID(this.comboBoxInvoice.SelectedItem);
+            this.当前单据.经手人ID = 数据管理.结构_基础资料.取ID(this.comboBoxSalesman.SelectedItem);
+            this.当前单据.客户ID = this.textBoxGoodsNo.Tag == null ? 0 : ((数据管理.结构_往来单位)this.textBoxGoodsNo.Tag).ID;
+            this.当前单据.单号 = this.textBox1.Text;
+            this.当前单据.备注 = this.textBoxRemark.Text;
+            this.当前单据.Tag = new ArrayList(this.m_listVirtual);
+            this.当前单据.笔数 = this.m_listVirtual.Count;
+            this.当前单据.总计金额 = 单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
 
-            bool ok = this.liJcoG9sOk ? DbManage.DBManage.添加_出库单(this.g5Ec7XiJWg) : DbManage.DBManage.修改_出库单(this.g5Ec7XiJWg);
+            bool ok = this.新增中 ? DbManage.DBManage.添加_出库单(this.当前单据) : DbManage.DBManage.修改_出库单(this.当前单据);
             if (ok)
-                this.Fill(this.g5Ec7XiJWg);
+                this.Fill(this.当前单据);
         }
 
         /// <summary>
         /// Deletes the slip after asking, then starts a blank one, as Cancel does with nothing remembered.
         /// </summary>
-        private void DeleteButton_Click(object e, System.EventArgs g)
+        private void DeleteButton_Click(object sender, System.EventArgs e)
         {
             if (MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            if (!DbManage.DBManage.删除_出库单(this.g5Ec7XiJWg.ID))
+            if (!DbManage.DBManage.删除_出库单(this.当前单据.ID))
                 return;
-            this.aJicCn1DNH = null;
-            this.g5Ec7XiJWg = null;
-            this.NewButton_Click(e, g);
+            this.原单据 = null;
+            this.当前单据 = null;
+            this.NewButton_Click(sender, e);
         }
 
         /// <summary>
         /// Audits an unaudited slip or undoes the audit, stores it and shows it.
         /// </summary>
-        private void AuditButton_Click(object e, System.EventArgs g)
+        private void AuditButton_Click(object sender, System.EventArgs e)
         {
-            单据共用.切换审核(this.g5Ec7XiJWg);
-            if (DbManage.DBManage.修改_出库单(this.g5Ec7XiJWg))
-                this.Fill(this.g5Ec7XiJWg);
+            单据共用.切换审核(this.当前单据);
+            if (DbManage.DBManage.修改_出库单(this.当前单据))
+                this.Fill(this.当前单据);
         }
 
-        private void AddLineButton_Click(object e, System.EventArgs g)
+        private void AddLineButton_Click(object sender, System.EventArgs e)
         {
             数据管理.结构_出库明细 item = new 数据管理.结构_出库明细();
             if (!选择对话框.录入明细(item))
@@ -341,7 +341,7 @@ namespace dratalin.统计管理
             this.LinesChanged();
         }
 
-        private void DeleteLineButton_Click(object e, System.EventArgs g)
+        private void DeleteLineButton_Click(object sender, System.EventArgs e)
         {
             单据共用.删除选中行(this.listViewBills, this.m_listVirtual);
             this.LinesChanged();
@@ -352,28 +352,28 @@ namespace dratalin.统计管理
         {
             this.listViewBills.VirtualListSize = this.m_listVirtual.Count;
             this.listViewBills.Refresh();
-            gHuBVtvwx9();
+            显示合计();
             this.buttonSearchDate.Enabled = true;
         }
 
-        private void SelectCustomerButton_Click(object e, System.EventArgs g)
+        private void SelectCustomerButton_Click(object sender, System.EventArgs e)
         {
-            数据管理.结构_往来单位 i = 选择对话框.选往来单位();
-            if (i == null)
+            数据管理.结构_往来单位 partner = 选择对话框.选往来单位();
+            if (partner == null)
                 return;
-            this.textBoxGoodsNo.Tag = i;
-            this.textBoxGoodsNo.Text = i.单位名称;
+            this.textBoxGoodsNo.Tag = partner;
+            this.textBoxGoodsNo.Text = partner.单位名称;
         }
 
         /// <summary>
         /// 双击某行：把显示的出库单导出为 编号.pdf，放在程序目录下（Data.mdb 旁），替换同名的旧文件。
         /// </summary>
-        private void listViewBills_MouseDoubleClick(object e, MouseEventArgs g)
+        private void listViewBills_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             // 双击空白处没有行，不导出
-            if (this.listViewBills.GetItemAt(g.X, g.Y) == null)
+            if (this.listViewBills.GetItemAt(e.X, e.Y) == null)
                 return;
-            string[] 行 = 单据共用.输出行("出库单", "客户", this.g5Ec7XiJWg, this.m_listVirtual, this.dateTimePickerDate, this.textBox1, this.textBoxGoodsNo,
+            string[] 行 = 单据共用.输出行("出库单", "客户", this.当前单据, this.m_listVirtual, this.dateTimePickerDate, this.textBox1, this.textBoxGoodsNo,
                 this.comboBoxWarehouse, this.comboBoxNo, this.comboBoxInvoice, this.comboBoxSalesman, this.textBoxRemark, this.textBoxStat2, this.textBoxStat1);
             if (GlobalFontSettings.FontResolver == null)
                 GlobalFontSettings.FontResolver = new 单据字体();
@@ -385,7 +385,7 @@ namespace dratalin.统计管理
                     using (XGraphics gfx = XGraphics.FromPdfPage(doc.AddPage()))
                         for (int j = i; j < 行.Length && j < i + 每页行数; j++)
                             gfx.DrawString(行[j], font, XBrushes.Black, 50, 60 + (j - i) * 16);
-                doc.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, this.g5Ec7XiJWg.编号 + ".pdf"));
+                doc.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, this.当前单据.编号 + ".pdf"));
             }
         }
         #endregion
