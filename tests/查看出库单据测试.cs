@@ -31,12 +31,12 @@ namespace Tests
             查看出库单据 f = 打开();
             Assert.Equal(new DateTime(2024, 3, 5), 界面.取<DateTimePicker>(f, "dateTimePickerDate").Value.Date);
             Assert.Equal("乙库|采购部|采购入库|张三|甲厂|D1|原备注",
-                框(f, "comboBoxWarehouse", "comboBoxNo", "comboBoxInvoice", "comboBoxSalesman", "textBoxGoodsNo", "textBox1", "textBoxRemark"));
-            Assert.Equal("5|15", 框(f, "textBoxStat2", "textBoxStat1"));
+                框(f, "comboBoxWarehouse", "comboBoxDepartment", "comboBoxType", "comboBoxSalesman", "textBoxCustomer", "textBoxBillNo", "textBoxRemark"));
+            Assert.Equal("5|15", 框(f, "textBoxQuantity", "textBoxAmount"));
             Assert.Equal("1|螺丝|M3|2|1.5||3|甲", 列表行(f, "listViewBills", 0));
             Assert.Contains("CK000001", 框(f, "textBoxInfo"));
-            Assert.False(可用(f, "buttonSearchDate") || 可用(f, "buttonSearchDanNo"));
-            Assert.True(可用(f, "button3") && 可用(f, "buttonEditRemark") && 可用(f, "textBoxRemark"));
+            Assert.False(可用(f, "buttonSave") || 可用(f, "buttonCancel"));
+            Assert.True(可用(f, "buttonDelete") && 可用(f, "buttonAddLine") && 可用(f, "textBoxRemark"));
         }
 
         [Fact]
@@ -64,9 +64,9 @@ namespace Tests
         {
             存一张("李四");
             查看出库单据 f = 打开();
-            Assert.False(可用(f, "button3") || 可用(f, "buttonEditRemark") || 可用(f, "button4") || 可用(f, "dateTimePickerDate")
-                || 可用(f, "comboBoxWarehouse") || 可用(f, "buttonSelectGoods") || 可用(f, "textBoxRemark"));
-            Assert.True(可用(f, "buttonCustomer"));
+            Assert.False(可用(f, "buttonDelete") || 可用(f, "buttonAddLine") || 可用(f, "buttonDeleteLine") || 可用(f, "dateTimePickerDate")
+                || 可用(f, "comboBoxWarehouse") || 可用(f, "buttonSelectCustomer") || 可用(f, "textBoxRemark"));
+            Assert.True(可用(f, "buttonAudit"));
         }
 
         [Fact]
@@ -75,11 +75,11 @@ namespace Tests
             查看出库单据 f = 打开();
             Assert.True(新增中(f));
             Assert.Contains("CK000001", 框(f, "textBoxInfo"));
-            Assert.False(可用(f, "buttonAdd") || 可用(f, "button3") || 可用(f, "buttonCustomer"));
+            Assert.False(可用(f, "buttonAdd") || 可用(f, "buttonDelete") || 可用(f, "buttonAudit"));
             界面.取<TextBox>(f, "textBoxRemark").Text = "草稿";
-            界面.点(f, "buttonSearchDanNo");
+            界面.点(f, "buttonCancel");
             Assert.True(新增中(f));
-            Assert.Equal("", 框(f, "textBox1"));
+            Assert.Equal("", 框(f, "textBoxBillNo"));
         }
 
         [Fact]
@@ -89,13 +89,13 @@ namespace Tests
             界面.SQL("Update 出库单 Set 部门ID=0");
             查看出库单据 f = 打开();
             界面.点(f, "buttonAdd");
-            Assert.Equal("||0", 框(f, "textBox1", "textBoxGoodsNo") + "|" + 行数(f));
+            Assert.Equal("||0", 框(f, "textBoxBillNo", "textBoxCustomer") + "|" + 行数(f));
             Assert.Contains("CK000002", 框(f, "textBoxInfo"));
-            界面.取<ComboBox>(f, "comboBoxNo").SelectedIndex = 0;
-            界面.点(f, "buttonSearchDanNo");
+            界面.取<ComboBox>(f, "comboBoxDepartment").SelectedIndex = 0;
+            界面.点(f, "buttonCancel");
             Assert.False(新增中(f));
             // 原单据没有部门：新增时选的部门不留下
-            Assert.Equal("D1|甲厂||2", 框(f, "textBox1", "textBoxGoodsNo", "comboBoxNo") + "|" + 行数(f));
+            Assert.Equal("D1|甲厂||2", 框(f, "textBoxBillNo", "textBoxCustomer", "comboBoxDepartment") + "|" + 行数(f));
         }
 
         [Fact]
@@ -103,18 +103,18 @@ namespace Tests
         {
             查看出库单据 f = 打开();
             界面.取<ComboBox>(f, "comboBoxWarehouse").SelectedIndex = 1;
-            界面.取<ComboBox>(f, "comboBoxInvoice").SelectedIndex = 0;
-            界面.取<TextBox>(f, "textBox1").Text = "C9";
-            选往来单位(f, "buttonSelectGoods", 1);
-            录入(f, "buttonEditRemark", 1, "4", "2");
-            录入(f, "buttonEditRemark", 0, "1", "1");
-            Assert.Equal("5|9", 框(f, "textBoxStat2", "textBoxStat1"));
-            界面.点(f, "buttonSearchDate");
-            Assert.False(新增中(f) || 可用(f, "buttonSearchDate"));
+            界面.取<ComboBox>(f, "comboBoxType").SelectedIndex = 0;
+            界面.取<TextBox>(f, "textBoxBillNo").Text = "C9";
+            选往来单位(f, "buttonSelectCustomer", 1);
+            录入(f, "buttonAddLine", 1, "4", "2");
+            录入(f, "buttonAddLine", 0, "1", "1");
+            Assert.Equal("5|9", 框(f, "textBoxQuantity", "textBoxAmount"));
+            界面.点(f, "buttonSave");
+            Assert.False(新增中(f) || 可用(f, "buttonSave"));
             f.Close();
 
             查看出库单据 g = 打开();
-            Assert.Equal("乙库|采购入库|乙厂|C9|5|9", 框(g, "comboBoxWarehouse", "comboBoxInvoice", "textBoxGoodsNo", "textBox1", "textBoxStat2", "textBoxStat1"));
+            Assert.Equal("乙库|采购入库|乙厂|C9|5|9", 框(g, "comboBoxWarehouse", "comboBoxType", "textBoxCustomer", "textBoxBillNo", "textBoxQuantity", "textBoxAmount"));
             Assert.Equal("1|螺母|M4|4|2||8|", 列表行(g, "listViewBills", 0));
             Assert.Equal("测试员", 界面.查("Select 制单人 From 出库单"));
             Assert.Equal("9.0|2", 界面.查("Select 总计金额 || '|' || 笔数 From 出库单"));
@@ -126,11 +126,11 @@ namespace Tests
             存一张("");
             查看出库单据 f = 打开();
             界面.取<TextBox>(f, "textBoxRemark").Text = "新备注";
-            Assert.True(可用(f, "buttonSearchDate") && 可用(f, "buttonSearchDanNo"));
+            Assert.True(可用(f, "buttonSave") && 可用(f, "buttonCancel"));
             界面.取<ListView>(f, "listViewBills").SelectedIndices.Add(1);
-            界面.点(f, "button4");
-            Assert.Equal("2|3", 框(f, "textBoxStat2", "textBoxStat1"));
-            界面.点(f, "buttonSearchDate");
+            界面.点(f, "buttonDeleteLine");
+            Assert.Equal("2|3", 框(f, "textBoxQuantity", "textBoxAmount"));
+            界面.点(f, "buttonSave");
             Assert.Equal("新备注", 界面.查("Select 备注 From 出库单 Where ID=1"));
             Assert.Equal(1, 界面.查("Select 品名ID From 出库明细 Where 出库单ID=1"));
             Assert.Equal(1L, 界面.查("Select Count(*) From 出库明细"));
@@ -142,13 +142,13 @@ namespace Tests
             存一张("");
             查看出库单据 f = 打开();
             界面.应答(m => m.DialogResult = DialogResult.No);
-            界面.点(f, "button3");
+            界面.点(f, "buttonDelete");
             Assert.Equal(1L, 界面.查("Select Count(*) From 出库单"));
             界面.应答(m => m.DialogResult = DialogResult.Yes);
-            界面.点(f, "button3");
+            界面.点(f, "buttonDelete");
             Assert.Equal(0L, 界面.查("Select Count(*) From 出库单"));
             Assert.Equal(0L, 界面.查("Select Count(*) From 出库明细"));
-            界面.点(f, "buttonSearchDanNo");
+            界面.点(f, "buttonCancel");
             Assert.True(新增中(f));
         }
 
@@ -157,12 +157,12 @@ namespace Tests
         {
             存一张("");
             查看出库单据 f = 打开();
-            界面.点(f, "buttonCustomer");
+            界面.点(f, "buttonAudit");
             Assert.Equal("测试员", 界面.查("Select 审核人 From 出库单 Where ID=1"));
-            Assert.False(可用(f, "dateTimePickerDate") || 可用(f, "button3"));
-            界面.点(f, "buttonCustomer");
+            Assert.False(可用(f, "dateTimePickerDate") || 可用(f, "buttonDelete"));
+            界面.点(f, "buttonAudit");
             Assert.Equal("", 界面.查("Select 审核人 From 出库单 Where ID=1"));
-            Assert.True(可用(f, "dateTimePickerDate") && 可用(f, "button3"));
+            Assert.True(可用(f, "dateTimePickerDate") && 可用(f, "buttonDelete"));
             Assert.Equal(2L, 界面.查("Select Count(*) From 出库明细 Where 出库单ID=1"));
         }
     }

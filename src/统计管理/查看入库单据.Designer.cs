@@ -19,25 +19,25 @@ namespace dratalin.统计管理
             this.lblSupplier = new System.Windows.Forms.Label();
             this.lblCustomer = new System.Windows.Forms.Label();
             this.lblEnd = new System.Windows.Forms.Label();
-            this.cboAdd = new System.Windows.Forms.ComboBox();
+            this.cboType = new System.Windows.Forms.ComboBox();
             this.lblAdd = new System.Windows.Forms.Label();
-            this.cboFrom = new System.Windows.Forms.ComboBox();
+            this.cboHandler = new System.Windows.Forms.ComboBox();
             this.lblFrom = new System.Windows.Forms.Label();
-            this.cboCustomer = new System.Windows.Forms.ComboBox();
-            this.cboEnd = new System.Windows.Forms.ComboBox();
+            this.cboWarehouse = new System.Windows.Forms.ComboBox();
+            this.cboDepartment = new System.Windows.Forms.ComboBox();
             this.lblOrder = new System.Windows.Forms.Label();
-            this.txtWarehouse = new System.Windows.Forms.TextBox();
+            this.txtBillNo = new System.Windows.Forms.TextBox();
             this.txtRemark = new System.Windows.Forms.TextBox();
             this.txtSupplier = new System.Windows.Forms.TextBox();
             this.btnTool9 = new System.Windows.Forms.Button();
-            this.btnTool5 = new System.Windows.Forms.Button();
+            this.btnAudit = new System.Windows.Forms.Button();
             this.btnQuery2 = new System.Windows.Forms.Button();
             this.btnQuery = new System.Windows.Forms.Button();
             this.btnPrint = new System.Windows.Forms.Button();
-            this.btnTool4 = new System.Windows.Forms.Button();
-            this.btnFind2 = new System.Windows.Forms.Button();
-            this.btnTool1 = new System.Windows.Forms.Button();
-            this.btnFind = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.btnDelete = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.btnDeleteRow = new System.Windows.Forms.Button();
             this.btnSmartEntry = new System.Windows.Forms.Button();
             this.lvItems = new System.Windows.Forms.ListView();
@@ -54,7 +54,7 @@ namespace dratalin.统计管理
             this.lblQuantity = new System.Windows.Forms.Label();
             this.lblOrderNo = new System.Windows.Forms.Label();
             this.txtQuantity = new System.Windows.Forms.TextBox();
-            this.txtOrderNo = new System.Windows.Forms.TextBox();
+            this.txtAmount = new System.Windows.Forms.TextBox();
             this.grpFilter.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -79,14 +79,14 @@ namespace dratalin.统计管理
             this.grpFilter.Controls.Add(this.lblSupplier);
             this.grpFilter.Controls.Add(this.lblCustomer);
             this.grpFilter.Controls.Add(this.lblEnd);
-            this.grpFilter.Controls.Add(this.cboAdd);
+            this.grpFilter.Controls.Add(this.cboType);
             this.grpFilter.Controls.Add(this.lblAdd);
-            this.grpFilter.Controls.Add(this.cboFrom);
+            this.grpFilter.Controls.Add(this.cboHandler);
             this.grpFilter.Controls.Add(this.lblFrom);
-            this.grpFilter.Controls.Add(this.cboCustomer);
-            this.grpFilter.Controls.Add(this.cboEnd);
+            this.grpFilter.Controls.Add(this.cboWarehouse);
+            this.grpFilter.Controls.Add(this.cboDepartment);
             this.grpFilter.Controls.Add(this.lblOrder);
-            this.grpFilter.Controls.Add(this.txtWarehouse);
+            this.grpFilter.Controls.Add(this.txtBillNo);
             this.grpFilter.Controls.Add(this.txtRemark);
             this.grpFilter.Controls.Add(this.txtSupplier);
             this.grpFilter.Location = new System.Drawing.Point(8, 37);
@@ -158,15 +158,15 @@ namespace dratalin.统计管理
             this.lblEnd.TabIndex = 2;
             this.lblEnd.Text = "      结束";
             // 
-            // cboAdd
+            // cboType
             // 
-            this.cboAdd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboAdd.FormattingEnabled = true;
-            this.cboAdd.Location = new System.Drawing.Point(447, 40);
-            this.cboAdd.Name = "cboAdd";
-            this.cboAdd.Size = new System.Drawing.Size(121, 20);
-            this.cboAdd.TabIndex = 0;
-            this.cboAdd.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
+            this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboType.FormattingEnabled = true;
+            this.cboType.Location = new System.Drawing.Point(447, 40);
+            this.cboType.Name = "cboType";
+            this.cboType.Size = new System.Drawing.Size(121, 20);
+            this.cboType.TabIndex = 0;
+            this.cboType.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblAdd
             // 
@@ -177,15 +177,15 @@ namespace dratalin.统计管理
             this.lblAdd.TabIndex = 1;
             this.lblAdd.Text = "      添加";
             // 
-            // cboFrom
+            // cboHandler
             // 
-            this.cboFrom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboFrom.FormattingEnabled = true;
-            this.cboFrom.Location = new System.Drawing.Point(55, 40);
-            this.cboFrom.Name = "cboFrom";
-            this.cboFrom.Size = new System.Drawing.Size(109, 20);
-            this.cboFrom.TabIndex = 0;
-            this.cboFrom.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
+            this.cboHandler.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboHandler.FormattingEnabled = true;
+            this.cboHandler.Location = new System.Drawing.Point(55, 40);
+            this.cboHandler.Name = "cboHandler";
+            this.cboHandler.Size = new System.Drawing.Size(109, 20);
+            this.cboHandler.TabIndex = 0;
+            this.cboHandler.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblFrom
             // 
@@ -196,25 +196,25 @@ namespace dratalin.统计管理
             this.lblFrom.TabIndex = 1;
             this.lblFrom.Text = "       从";
             // 
-            // cboCustomer
+            // cboWarehouse
             // 
-            this.cboCustomer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboCustomer.FormattingEnabled = true;
-            this.cboCustomer.Location = new System.Drawing.Point(447, 15);
-            this.cboCustomer.Name = "cboCustomer";
-            this.cboCustomer.Size = new System.Drawing.Size(121, 20);
-            this.cboCustomer.TabIndex = 0;
-            this.cboCustomer.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
+            this.cboWarehouse.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboWarehouse.FormattingEnabled = true;
+            this.cboWarehouse.Location = new System.Drawing.Point(447, 15);
+            this.cboWarehouse.Name = "cboWarehouse";
+            this.cboWarehouse.Size = new System.Drawing.Size(121, 20);
+            this.cboWarehouse.TabIndex = 0;
+            this.cboWarehouse.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
-            // cboEnd
+            // cboDepartment
             // 
-            this.cboEnd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboEnd.FormattingEnabled = true;
-            this.cboEnd.Location = new System.Drawing.Point(228, 15);
-            this.cboEnd.Name = "cboEnd";
-            this.cboEnd.Size = new System.Drawing.Size(136, 20);
-            this.cboEnd.TabIndex = 0;
-            this.cboEnd.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
+            this.cboDepartment.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboDepartment.FormattingEnabled = true;
+            this.cboDepartment.Location = new System.Drawing.Point(228, 15);
+            this.cboDepartment.Name = "cboDepartment";
+            this.cboDepartment.Size = new System.Drawing.Size(136, 20);
+            this.cboDepartment.TabIndex = 0;
+            this.cboDepartment.SelectedIndexChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // lblOrder
             // 
@@ -225,13 +225,13 @@ namespace dratalin.统计管理
             this.lblOrder.TabIndex = 1;
             this.lblOrder.Text = "入库单";
             // 
-            // txtWarehouse
+            // txtBillNo
             // 
-            this.txtWarehouse.Location = new System.Drawing.Point(228, 64);
-            this.txtWarehouse.Name = "txtWarehouse";
-            this.txtWarehouse.Size = new System.Drawing.Size(340, 21);
-            this.txtWarehouse.TabIndex = 3;
-            this.txtWarehouse.TextChanged += new System.EventHandler(this.公共_内容_Changed);
+            this.txtBillNo.Location = new System.Drawing.Point(228, 64);
+            this.txtBillNo.Name = "txtBillNo";
+            this.txtBillNo.Size = new System.Drawing.Size(340, 21);
+            this.txtBillNo.TabIndex = 3;
+            this.txtBillNo.TextChanged += new System.EventHandler(this.公共_内容_Changed);
             // 
             // txtRemark
             // 
@@ -261,16 +261,16 @@ namespace dratalin.统计管理
             this.btnTool9.Text = "";
             this.btnTool9.UseVisualStyleBackColor = true;
             // 
-            // btnTool5
+            // btnAudit
             // 
-            this.btnTool5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnTool5.Location = new System.Drawing.Point(201, 8);
-            this.btnTool5.Name = "btnTool5";
-            this.btnTool5.Size = new System.Drawing.Size(39, 23);
-            this.btnTool5.TabIndex = 22;
-            this.btnTool5.Text = "";
-            this.btnTool5.UseVisualStyleBackColor = true;
-            this.btnTool5.Click += new System.EventHandler(this.公共_btn_审核_Click);
+            this.btnAudit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAudit.Location = new System.Drawing.Point(201, 8);
+            this.btnAudit.Name = "btnAudit";
+            this.btnAudit.Size = new System.Drawing.Size(39, 23);
+            this.btnAudit.TabIndex = 22;
+            this.btnAudit.Text = "";
+            this.btnAudit.UseVisualStyleBackColor = true;
+            this.btnAudit.Click += new System.EventHandler(this.公共_btn_审核_Click);
             // 
             // btnQuery2
             // 
@@ -303,49 +303,49 @@ namespace dratalin.统计管理
             this.btnPrint.UseVisualStyleBackColor = true;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
-            // btnTool4
+            // btnCancel
             // 
-            this.btnTool4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnTool4.Location = new System.Drawing.Point(157, 8);
-            this.btnTool4.Name = "btnTool4";
-            this.btnTool4.Size = new System.Drawing.Size(39, 23);
-            this.btnTool4.TabIndex = 20;
-            this.btnTool4.Text = "";
-            this.btnTool4.UseVisualStyleBackColor = true;
-            this.btnTool4.Click += new System.EventHandler(this.公共_btn_取消_Click);
+            this.btnCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCancel.Location = new System.Drawing.Point(157, 8);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(39, 23);
+            this.btnCancel.TabIndex = 20;
+            this.btnCancel.Text = "";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.公共_btn_取消_Click);
             // 
-            // btnFind2
+            // btnDelete
             // 
-            this.btnFind2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnFind2.Location = new System.Drawing.Point(98, 8);
-            this.btnFind2.Name = "btnFind2";
-            this.btnFind2.Size = new System.Drawing.Size(39, 23);
-            this.btnFind2.TabIndex = 21;
-            this.btnFind2.Text = "      查找";
-            this.btnFind2.UseVisualStyleBackColor = true;
-            this.btnFind2.Click += new System.EventHandler(this.公共_btn_删除_Click);
+            this.btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnDelete.Location = new System.Drawing.Point(98, 8);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(39, 23);
+            this.btnDelete.TabIndex = 21;
+            this.btnDelete.Text = "      查找";
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new System.EventHandler(this.公共_btn_删除_Click);
             // 
-            // btnTool1
+            // btnAdd
             // 
-            this.btnTool1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnTool1.Location = new System.Drawing.Point(8, 8);
-            this.btnTool1.Name = "btnTool1";
-            this.btnTool1.Size = new System.Drawing.Size(39, 23);
-            this.btnTool1.TabIndex = 19;
-            this.btnTool1.Text = "";
-            this.btnTool1.UseVisualStyleBackColor = true;
-            this.btnTool1.Click += new System.EventHandler(this.公共_btn_增加_Click);
+            this.btnAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAdd.Location = new System.Drawing.Point(8, 8);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(39, 23);
+            this.btnAdd.TabIndex = 19;
+            this.btnAdd.Text = "";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.公共_btn_增加_Click);
             // 
-            // btnFind
+            // btnSave
             // 
-            this.btnFind.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnFind.Location = new System.Drawing.Point(53, 8);
-            this.btnFind.Name = "btnFind";
-            this.btnFind.Size = new System.Drawing.Size(39, 23);
-            this.btnFind.TabIndex = 18;
-            this.btnFind.Text = "      查找";
-            this.btnFind.UseVisualStyleBackColor = true;
-            this.btnFind.Click += new System.EventHandler(this.公共_btn_保存_Click);
+            this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSave.Location = new System.Drawing.Point(53, 8);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(39, 23);
+            this.btnSave.TabIndex = 18;
+            this.btnSave.Text = "      查找";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.公共_btn_保存_Click);
             // 
             // btnDeleteRow
             // 
@@ -480,13 +480,13 @@ namespace dratalin.统计管理
             this.txtQuantity.TabIndex = 33;
             this.txtQuantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // txtOrderNo
+            // txtAmount
             // 
-            this.txtOrderNo.Location = new System.Drawing.Point(63, 134);
-            this.txtOrderNo.Name = "txtOrderNo";
-            this.txtOrderNo.Size = new System.Drawing.Size(95, 21);
-            this.txtOrderNo.TabIndex = 32;
-            this.txtOrderNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAmount.Location = new System.Drawing.Point(63, 134);
+            this.txtAmount.Name = "txtAmount";
+            this.txtAmount.Size = new System.Drawing.Size(95, 21);
+            this.txtAmount.TabIndex = 32;
+            this.txtAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // 查看入库单据
             // 
@@ -497,19 +497,19 @@ namespace dratalin.统计管理
             this.Controls.Add(this.lblQuantity);
             this.Controls.Add(this.lblOrderNo);
             this.Controls.Add(this.txtQuantity);
-            this.Controls.Add(this.txtOrderNo);
+            this.Controls.Add(this.txtAmount);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.txtNote);
             this.Controls.Add(this.grpFilter);
             this.Controls.Add(this.btnTool9);
-            this.Controls.Add(this.btnTool5);
+            this.Controls.Add(this.btnAudit);
             this.Controls.Add(this.btnQuery2);
             this.Controls.Add(this.btnQuery);
             this.Controls.Add(this.btnPrint);
-            this.Controls.Add(this.btnTool4);
-            this.Controls.Add(this.btnFind2);
-            this.Controls.Add(this.btnTool1);
-            this.Controls.Add(this.btnFind);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnDelete);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnDeleteRow);
             this.Controls.Add(this.btnSmartEntry);
             this.Controls.Add(this.lvItems);
@@ -540,25 +540,25 @@ namespace dratalin.统计管理
         private System.Windows.Forms.Label lblSupplier;
         private System.Windows.Forms.Label lblCustomer;
         private System.Windows.Forms.Label lblEnd;
-        private System.Windows.Forms.ComboBox cboAdd;
+        private System.Windows.Forms.ComboBox cboType;
         private System.Windows.Forms.Label lblAdd;
-        private System.Windows.Forms.ComboBox cboFrom;
+        private System.Windows.Forms.ComboBox cboHandler;
         private System.Windows.Forms.Label lblFrom;
-        private System.Windows.Forms.ComboBox cboCustomer;
-        private System.Windows.Forms.ComboBox cboEnd;
+        private System.Windows.Forms.ComboBox cboWarehouse;
+        private System.Windows.Forms.ComboBox cboDepartment;
         private System.Windows.Forms.Label lblOrder;
-        private System.Windows.Forms.TextBox txtWarehouse;
+        private System.Windows.Forms.TextBox txtBillNo;
         private System.Windows.Forms.TextBox txtRemark;
         private System.Windows.Forms.TextBox txtSupplier;
         private System.Windows.Forms.Button btnTool9;
-        private System.Windows.Forms.Button btnTool5;
+        private System.Windows.Forms.Button btnAudit;
         private System.Windows.Forms.Button btnQuery2;
         private System.Windows.Forms.Button btnQuery;
         private System.Windows.Forms.Button btnPrint;
-        private System.Windows.Forms.Button btnTool4;
-        private System.Windows.Forms.Button btnFind2;
-        private System.Windows.Forms.Button btnTool1;
-        private System.Windows.Forms.Button btnFind;
+        private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.Button btnDelete;
+        private System.Windows.Forms.Button btnAdd;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnDeleteRow;
         private System.Windows.Forms.Button btnSmartEntry;
         private System.Windows.Forms.ListView lvItems;
@@ -575,6 +575,6 @@ namespace dratalin.统计管理
         private System.Windows.Forms.Label lblQuantity;
         private System.Windows.Forms.Label lblOrderNo;
         private System.Windows.Forms.TextBox txtQuantity;
-        private System.Windows.Forms.TextBox txtOrderNo;
+        private System.Windows.Forms.TextBox txtAmount;
     }
 }

@@ -23,7 +23,7 @@ namespace dratalin.统计管理
 
         private void 查看入库单据_Load(object sender, EventArgs e)
         {
-            单据共用.填充查找框(cboCustomer, cboEnd, cboAdd, cboFrom);
+            单据共用.填充查找框(cboWarehouse, cboDepartment, cboType, cboHandler);
             LoadRecord();
         }
 
@@ -36,7 +36,7 @@ namespace dratalin.统计管理
         // 明细合计
         private void 显示合计()
         {
-            单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
+            单据共用.合计(m_listVirtual, txtQuantity, txtAmount);
         }
 
         private void lvItems_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
@@ -72,49 +72,49 @@ namespace dratalin.统计管理
 
             dtpDate.Value = record.日期;
 
-            cboCustomer.SelectedIndex = -1;
-            cboEnd.SelectedIndex = -1;
-            cboAdd.SelectedIndex = -1;
-            cboFrom.SelectedIndex = -1;
+            cboWarehouse.SelectedIndex = -1;
+            cboDepartment.SelectedIndex = -1;
+            cboType.SelectedIndex = -1;
+            cboHandler.SelectedIndex = -1;
 
             // 选取仓库
-            foreach (数据管理.结构_仓库 仓库 in cboCustomer.Items)
+            foreach (数据管理.结构_仓库 仓库 in cboWarehouse.Items)
             {
                 // If no warehouse matches, the box stays cleared (above). The same applies to the
                 // department, type and handler loops below.
                 if (仓库.ID == record.仓库ID)
                 {
-                    cboCustomer.SelectedItem = 仓库;
+                    cboWarehouse.SelectedItem = 仓库;
                     break;
                 }
             }
 
             //选取部门
-            foreach (数据管理.结构_部门 部门 in cboEnd.Items)
+            foreach (数据管理.结构_部门 部门 in cboDepartment.Items)
             {
                 if (部门.ID == record.部门ID)
                 {
-                    cboEnd.SelectedItem = 部门;
+                    cboDepartment.SelectedItem = 部门;
                     break;
                 }
             }
 
             //选取 出入库类型
-            foreach (数据管理.结构_出入库类型 类型 in cboAdd.Items)
+            foreach (数据管理.结构_出入库类型 类型 in cboType.Items)
             {
                 if (类型.ID == record.入库类型ID)
                 {
-                    cboAdd.SelectedItem = 类型;
+                    cboType.SelectedItem = 类型;
                     break;
                 }
             }
 
             // 选取经手人
-            foreach (数据管理.结构_员工 经手人 in cboFrom.Items)
+            foreach (数据管理.结构_员工 经手人 in cboHandler.Items)
             {
                 if (经手人.ID == record.经手人ID)
                 {
-                    cboFrom.SelectedItem = 经手人;
+                    cboHandler.SelectedItem = 经手人;
                     break;
                 }
             }
@@ -134,7 +134,7 @@ namespace dratalin.统计管理
                 txtSupplier.Text = "";
             }
 
-            txtWarehouse.Text = record.单号;
+            txtBillNo.Text = record.单号;
             txtRemark.Text = record.备注;
 
             //填充入库明细
@@ -169,31 +169,31 @@ namespace dratalin.统计管理
             // Turn everything on first, then switch off the two buttons that do not apply while
             // viewing.
             EnableAllControls();
-            btnFind.Enabled = false;
-            btnTool4.Enabled = false;
+            btnSave.Enabled = false;
+            btnCancel.Enabled = false;
 
             // A non-empty auditor name marks the note as audited. The auditor must not be null, or
             // this line throws.
             if (record.审核人.Length > 0)
             {
                 //已审核的单据不允许再修改
-                btnFind2.Enabled = false;
+                btnDelete.Enabled = false;
                 btnSmartEntry.Enabled = false;
                 btnDeleteRow.Enabled = false;
                 dtpDate.Enabled = false;
-                cboCustomer.Enabled = false;
-                cboEnd.Enabled = false;
-                cboAdd.Enabled = false;
+                cboWarehouse.Enabled = false;
+                cboDepartment.Enabled = false;
+                cboType.Enabled = false;
                 btnSelectSupplier.Enabled = false;
-                cboFrom.Enabled = false;
-                txtWarehouse.Enabled = false;
+                cboHandler.Enabled = false;
+                txtBillNo.Enabled = false;
                 txtSupplier.Enabled = false;
                 txtRemark.Enabled = false;
-                btnTool5.Text = "";
+                btnAudit.Text = "";
             }
             else
             {
-                btnTool5.Text = "";
+                btnAudit.Text = "";
             }
 
             // Reset the adding flag and only now make this the current note, after every field has
@@ -208,11 +208,11 @@ namespace dratalin.统计管理
         //界面控件全部可用
         private void EnableAllControls()
         {
-            btnTool1.Enabled = true;
-            btnFind.Enabled = true;
-            btnFind2.Enabled = true;
-            btnTool4.Enabled = true;
-            btnTool5.Enabled = true;
+            btnAdd.Enabled = true;
+            btnSave.Enabled = true;
+            btnDelete.Enabled = true;
+            btnCancel.Enabled = true;
+            btnAudit.Enabled = true;
             btnPrint.Enabled = true;
             btnQuery.Enabled = true;
             btnQuery2.Enabled = true;
@@ -220,13 +220,13 @@ namespace dratalin.统计管理
             btnSmartEntry.Enabled = true;
             btnDeleteRow.Enabled = true;
             dtpDate.Enabled = true;
-            cboCustomer.Enabled = true;
-            cboEnd.Enabled = true;
-            cboAdd.Enabled = true;
+            cboWarehouse.Enabled = true;
+            cboDepartment.Enabled = true;
+            cboType.Enabled = true;
             txtSupplier.Enabled = true;
             btnSelectSupplier.Enabled = true;
-            cboFrom.Enabled = true;
-            txtWarehouse.Enabled = true;
+            cboHandler.Enabled = true;
+            txtBillNo.Enabled = true;
             txtRemark.Enabled = true;
         }
 
@@ -234,25 +234,25 @@ namespace dratalin.统计管理
         {
             //按钮 状态
             EnableAllControls();
-            btnTool1.Enabled = false;
-            btnFind2.Enabled = false;
-            btnTool5.Enabled = false;
+            btnAdd.Enabled = false;
+            btnDelete.Enabled = false;
+            btnAudit.Enabled = false;
             btnPrint.Enabled = false;
             btnQuery.Enabled = false;
             btnQuery2.Enabled = false;
-            btnTool5.Text = "";
+            btnAudit.Text = "";
 
             //界面赋初值
             dtpDate.Value = System.DateTime.Now;
-            cboCustomer.SelectedIndex = -1;
-            cboEnd.SelectedIndex = -1;
-            cboAdd.SelectedIndex = -1;
-            cboFrom.SelectedIndex = -1;
+            cboWarehouse.SelectedIndex = -1;
+            cboDepartment.SelectedIndex = -1;
+            cboType.SelectedIndex = -1;
+            cboHandler.SelectedIndex = -1;
             txtSupplier.Tag = null;
             txtSupplier.Text = "";
-            txtWarehouse.Text = "";
+            txtBillNo.Text = "";
             txtQuantity.Text = "";
-            txtOrderNo.Text = "";
+            txtAmount.Text = "";
             txtRemark.Text = "";
             dtpDate.Value = System.DateTime.Now;
 
@@ -305,23 +305,23 @@ namespace dratalin.统计管理
         // 改动任一项后可以保存、取消
         private void 公共_内容_Changed(object sender, EventArgs e)
         {
-            btnFind.Enabled = true;
-            btnTool4.Enabled = true;
+            btnSave.Enabled = true;
+            btnCancel.Enabled = true;
         }
 
         private void 公共_btn_保存_Click(object sender, EventArgs e)
         {
             当前单据.日期 = dtpDate.Value;
-            当前单据.仓库ID = 数据管理.结构_基础资料.取ID(cboCustomer.SelectedItem);
-            当前单据.部门ID = 数据管理.结构_基础资料.取ID(cboEnd.SelectedItem);
-            当前单据.入库类型ID = 数据管理.结构_基础资料.取ID(cboAdd.SelectedItem);
-            当前单据.经手人ID = 数据管理.结构_基础资料.取ID(cboFrom.SelectedItem);
+            当前单据.仓库ID = 数据管理.结构_基础资料.取ID(cboWarehouse.SelectedItem);
+            当前单据.部门ID = 数据管理.结构_基础资料.取ID(cboDepartment.SelectedItem);
+            当前单据.入库类型ID = 数据管理.结构_基础资料.取ID(cboType.SelectedItem);
+            当前单据.经手人ID = 数据管理.结构_基础资料.取ID(cboHandler.SelectedItem);
             当前单据.供货商ID = txtSupplier.Tag == null ? 0 : ((数据管理.结构_往来单位)txtSupplier.Tag).ID;
-            当前单据.单号 = txtWarehouse.Text;
+            当前单据.单号 = txtBillNo.Text;
             当前单据.备注 = txtRemark.Text;
             当前单据.Tag = new System.Collections.ArrayList(m_listVirtual);
             当前单据.笔数 = m_listVirtual.Count;
-            当前单据.总计金额 = 单据共用.合计(m_listVirtual, txtQuantity, txtOrderNo);
+            当前单据.总计金额 = 单据共用.合计(m_listVirtual, txtQuantity, txtAmount);
 
             bool 成功 = 新增中 ? 数据管理.DbManage.DBManage.添加_入库单(当前单据) : 数据管理.DbManage.DBManage.修改_入库单(当前单据);
             if (成功)
@@ -368,13 +368,13 @@ namespace dratalin.统计管理
             lvItems.VirtualListSize = m_listVirtual.Count;
             lvItems.Refresh();
             显示合计();
-            btnFind.Enabled = true;
+            btnSave.Enabled = true;
         }
 
         // 打印显示的单据：默认打印机，不弹对话框；一页放不下时接着下一页
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string[] 行 = 单据共用.输出行("入库单", "供货商", 当前单据, m_listVirtual, dtpDate, txtWarehouse, txtSupplier, cboCustomer, cboEnd, cboAdd, cboFrom, txtRemark, txtQuantity, txtOrderNo);
+            string[] 行 = 单据共用.输出行("入库单", "供货商", 当前单据, m_listVirtual, dtpDate, txtBillNo, txtSupplier, cboWarehouse, cboDepartment, cboType, cboHandler, txtRemark, txtQuantity, txtAmount);
             int n = 0;
             using (PrintDocument doc = new PrintDocument())
             {

@@ -33,7 +33,7 @@ namespace dratalin.统计管理
         /// </summary>
         private void 查看出库单据_Load(object sender, System.EventArgs e)
         {
-            单据共用.填充查找框(this.comboBoxWarehouse, this.comboBoxNo, this.comboBoxInvoice, this.comboBoxSalesman);
+            单据共用.填充查找框(this.comboBoxWarehouse, this.comboBoxDepartment, this.comboBoxType, this.comboBoxSalesman);
             数据管理.结构_出库单 record = new 数据管理.结构_出库单();
             record.ID = this.记录ID;
             if (!dratalin.数据管理.DbManage.DBManage.Get出库单(record))
@@ -54,7 +54,7 @@ namespace dratalin.统计管理
         // 明细合计
         private void 显示合计()
         {
-            单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
+            单据共用.合计(this.m_listVirtual, this.textBoxQuantity, this.textBoxAmount);
         }
 
         private void listViewBills_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
@@ -75,8 +75,8 @@ namespace dratalin.统计管理
             // Each lookup box is matched by ID against its loaded items. If no item matches, the
             // box stays empty: all four are cleared first.
             this.comboBoxWarehouse.SelectedIndex = -1;
-            this.comboBoxNo.SelectedIndex = -1;
-            this.comboBoxInvoice.SelectedIndex = -1;
+            this.comboBoxDepartment.SelectedIndex = -1;
+            this.comboBoxType.SelectedIndex = -1;
             this.comboBoxSalesman.SelectedIndex = -1;
             foreach (数据管理.结构_仓库 仓库 in this.comboBoxWarehouse.Items)
             {
@@ -86,19 +86,19 @@ namespace dratalin.统计管理
                     break;
                 }
             }
-            foreach (数据管理.结构_部门 部门 in this.comboBoxNo.Items)
+            foreach (数据管理.结构_部门 部门 in this.comboBoxDepartment.Items)
             {
                 if (部门.ID == record.部门ID)
                 {
-                    this.comboBoxNo.SelectedItem = 部门;
+                    this.comboBoxDepartment.SelectedItem = 部门;
                     break;
                 }
             }
-            foreach (数据管理.结构_出入库类型 类型 in this.comboBoxInvoice.Items)
+            foreach (数据管理.结构_出入库类型 类型 in this.comboBoxType.Items)
             {
                 if (类型.ID == record.出库类型ID)
                 {
-                    this.comboBoxInvoice.SelectedItem = 类型;
+                    this.comboBoxType.SelectedItem = 类型;
                     break;
                 }
             }
@@ -116,15 +116,15 @@ namespace dratalin.统计管理
             partner.ID = record.客户ID;
             if (dratalin.数据管理.DbManage.DBManage.Get往来单位(partner))
             {
-                this.textBoxGoodsNo.Tag = partner;
-                this.textBoxGoodsNo.Text = partner.单位名称;
+                this.textBoxCustomer.Tag = partner;
+                this.textBoxCustomer.Text = partner.单位名称;
             }
             else
             {
-                this.textBoxGoodsNo.Tag = null;
-                this.textBoxGoodsNo.Text = "";
+                this.textBoxCustomer.Tag = null;
+                this.textBoxCustomer.Text = "";
             }
-            this.textBox1.Text = record.单号;
+            this.textBoxBillNo.Text = record.单号;
             this.textBoxRemark.Text = record.备注;
 
             this.m_listVirtual.Clear();
@@ -153,29 +153,29 @@ namespace dratalin.统计管理
             // Everything is enabled first, then some controls are switched off depending on audit
             // state, so no state left over from an earlier slip remains.
             this.EnableControls();
-            this.buttonSearchDate.Enabled = false;
-            this.buttonSearchDanNo.Enabled = false;
+            this.buttonSave.Enabled = false;
+            this.buttonCancel.Enabled = false;
             // An empty auditor name means the slip is not audited. A non-empty name locks every
             // editing control.
             if (record.审核人.Length <= 0)
             {
-                this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
+                this.buttonAudit.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
             }
             else
             {
-                this.button3.Enabled = false;
-                this.buttonEditRemark.Enabled = false;
-                this.button4.Enabled = false;
+                this.buttonDelete.Enabled = false;
+                this.buttonAddLine.Enabled = false;
+                this.buttonDeleteLine.Enabled = false;
                 this.dateTimePickerDate.Enabled = false;
                 this.comboBoxWarehouse.Enabled = false;
-                this.comboBoxNo.Enabled = false;
-                this.comboBoxInvoice.Enabled = false;
-                this.buttonSelectGoods.Enabled = false;
+                this.comboBoxDepartment.Enabled = false;
+                this.comboBoxType.Enabled = false;
+                this.buttonSelectCustomer.Enabled = false;
                 this.comboBoxSalesman.Enabled = false;
-                this.textBox1.Enabled = false;
-                this.textBoxGoodsNo.Enabled = false;
+                this.textBoxBillNo.Enabled = false;
+                this.textBoxCustomer.Enabled = false;
                 this.textBoxRemark.Enabled = false;
-                this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43506);
+                this.buttonAudit.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43506);
             }
             this.新增中 = false;
             // A clone is stored so later edits in the form do not change the caller's object.
@@ -187,24 +187,24 @@ namespace dratalin.统计管理
         private void EnableControls()
         {
             this.buttonAdd.Enabled = true;
-            this.buttonSearchDate.Enabled = true;
-            this.button3.Enabled = true;
-            this.buttonSearchDanNo.Enabled = true;
-            this.buttonCustomer.Enabled = true;
+            this.buttonSave.Enabled = true;
+            this.buttonDelete.Enabled = true;
+            this.buttonCancel.Enabled = true;
+            this.buttonAudit.Enabled = true;
             this.button2.Enabled = true;
             this.buttonSearch.Enabled = true;
             this.buttonSearchNo.Enabled = true;
             this.button1.Enabled = true;
-            this.buttonEditRemark.Enabled = true;
-            this.button4.Enabled = true;
+            this.buttonAddLine.Enabled = true;
+            this.buttonDeleteLine.Enabled = true;
             this.dateTimePickerDate.Enabled = true;
             this.comboBoxWarehouse.Enabled = true;
-            this.comboBoxNo.Enabled = true;
-            this.comboBoxInvoice.Enabled = true;
-            this.textBoxGoodsNo.Enabled = true;
-            this.buttonSelectGoods.Enabled = true;
+            this.comboBoxDepartment.Enabled = true;
+            this.comboBoxType.Enabled = true;
+            this.textBoxCustomer.Enabled = true;
+            this.buttonSelectCustomer.Enabled = true;
             this.comboBoxSalesman.Enabled = true;
-            this.textBox1.Enabled = true;
+            this.textBoxBillNo.Enabled = true;
             this.textBoxRemark.Enabled = true;
         }
 
@@ -216,24 +216,24 @@ namespace dratalin.统计管理
         {
             this.EnableControls();
             this.buttonAdd.Enabled = false;
-            this.button3.Enabled = false;
-            this.buttonCustomer.Enabled = false;
+            this.buttonDelete.Enabled = false;
+            this.buttonAudit.Enabled = false;
             this.button2.Enabled = false;
             this.buttonSearch.Enabled = false;
             this.buttonSearchNo.Enabled = false;
-            this.buttonCustomer.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
+            this.buttonAudit.Text = eMT231BwJyxrsYbFV5.rWUhL3PUweu3ERPhXv.H3SOcwAdAg(43514);
 
             this.dateTimePickerDate.Value = DateTime.Now;
             this.comboBoxWarehouse.SelectedIndex = -1;
-            this.comboBoxNo.SelectedIndex = -1;
-            this.comboBoxInvoice.SelectedIndex = -1;
+            this.comboBoxDepartment.SelectedIndex = -1;
+            this.comboBoxType.SelectedIndex = -1;
             this.comboBoxSalesman.SelectedIndex = -1;
-            this.textBoxGoodsNo.Tag = null;
-            this.textBoxGoodsNo.Text = "";
-            this.textBox1.Text = "";
+            this.textBoxCustomer.Tag = null;
+            this.textBoxCustomer.Text = "";
+            this.textBoxBillNo.Text = "";
             this.textBoxRemark.Text = "";
-            this.textBoxStat2.Text = "";
-            this.textBoxStat1.Text = "";
+            this.textBoxQuantity.Text = "";
+            this.textBoxAmount.Text = "";
             this.dateTimePickerDate.Value = DateTime.Now;
             this.m_listVirtual.Clear();
             this.listViewBills.VirtualListSize = 0;
@@ -282,8 +282,8 @@ namespace dratalin.统计管理
         /// </summary>
         private void Field_Changed(object sender, System.EventArgs e)
         {
-            this.buttonSearchDate.Enabled = true;
-            this.buttonSearchDanNo.Enabled = true;
+            this.buttonSave.Enabled = true;
+            this.buttonCancel.Enabled = true;
         }
 
         /// <summary>
@@ -293,15 +293,15 @@ namespace dratalin.统计管理
         {
             this.当前单据.日期 = this.dateTimePickerDate.Value;
             this.当前单据.仓库ID = 数据管理.结构_基础资料.取ID(this.comboBoxWarehouse.SelectedItem);
-            this.当前单据.部门ID = 数据管理.结构_基础资料.取ID(this.comboBoxNo.SelectedItem);
-            this.当前单据.出库类型ID = 数据管理.结构_基础资料.取ID(this.comboBoxInvoice.SelectedItem);
+            this.当前单据.部门ID = 数据管理.结构_基础资料.取ID(this.comboBoxDepartment.SelectedItem);
+            this.当前单据.出库类型ID = 数据管理.结构_基础资料.取ID(this.comboBoxType.SelectedItem);
             this.当前单据.经手人ID = 数据管理.结构_基础资料.取ID(this.comboBoxSalesman.SelectedItem);
-            this.当前单据.客户ID = this.textBoxGoodsNo.Tag == null ? 0 : ((数据管理.结构_往来单位)this.textBoxGoodsNo.Tag).ID;
-            this.当前单据.单号 = this.textBox1.Text;
+            this.当前单据.客户ID = this.textBoxCustomer.Tag == null ? 0 : ((数据管理.结构_往来单位)this.textBoxCustomer.Tag).ID;
+            this.当前单据.单号 = this.textBoxBillNo.Text;
             this.当前单据.备注 = this.textBoxRemark.Text;
             this.当前单据.Tag = new ArrayList(this.m_listVirtual);
             this.当前单据.笔数 = this.m_listVirtual.Count;
-            this.当前单据.总计金额 = 单据共用.合计(this.m_listVirtual, this.textBoxStat2, this.textBoxStat1);
+            this.当前单据.总计金额 = 单据共用.合计(this.m_listVirtual, this.textBoxQuantity, this.textBoxAmount);
 
             bool ok = this.新增中 ? DbManage.DBManage.添加_出库单(this.当前单据) : DbManage.DBManage.修改_出库单(this.当前单据);
             if (ok)
@@ -353,7 +353,7 @@ namespace dratalin.统计管理
             this.listViewBills.VirtualListSize = this.m_listVirtual.Count;
             this.listViewBills.Refresh();
             显示合计();
-            this.buttonSearchDate.Enabled = true;
+            this.buttonSave.Enabled = true;
         }
 
         private void SelectCustomerButton_Click(object sender, System.EventArgs e)
@@ -361,8 +361,8 @@ namespace dratalin.统计管理
             数据管理.结构_往来单位 partner = 选择对话框.选往来单位();
             if (partner == null)
                 return;
-            this.textBoxGoodsNo.Tag = partner;
-            this.textBoxGoodsNo.Text = partner.单位名称;
+            this.textBoxCustomer.Tag = partner;
+            this.textBoxCustomer.Text = partner.单位名称;
         }
 
         /// <summary>
@@ -373,8 +373,8 @@ namespace dratalin.统计管理
             // 双击空白处没有行，不导出
             if (this.listViewBills.GetItemAt(e.X, e.Y) == null)
                 return;
-            string[] 行 = 单据共用.输出行("出库单", "客户", this.当前单据, this.m_listVirtual, this.dateTimePickerDate, this.textBox1, this.textBoxGoodsNo,
-                this.comboBoxWarehouse, this.comboBoxNo, this.comboBoxInvoice, this.comboBoxSalesman, this.textBoxRemark, this.textBoxStat2, this.textBoxStat1);
+            string[] 行 = 单据共用.输出行("出库单", "客户", this.当前单据, this.m_listVirtual, this.dateTimePickerDate, this.textBoxBillNo, this.textBoxCustomer,
+                this.comboBoxWarehouse, this.comboBoxDepartment, this.comboBoxType, this.comboBoxSalesman, this.textBoxRemark, this.textBoxQuantity, this.textBoxAmount);
             if (GlobalFontSettings.FontResolver == null)
                 GlobalFontSettings.FontResolver = new 单据字体();
             XFont font = new XFont("宋体", 10);
